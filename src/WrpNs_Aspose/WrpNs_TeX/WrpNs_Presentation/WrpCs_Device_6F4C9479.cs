@@ -1,0 +1,160 @@
+using BridgedTypes;
+using Aspose.WrpGen.Interop;
+using System;
+
+namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
+{
+    /// <summary>
+    /// Entry points for the base device type shared by the output devices.
+    /// </summary>
+    public static class WrpCs_Device_6F4C9479
+    {
+        #region PyFuncWrapper IBridge_IDevice_07E2DDA6.IDevice
+        #region PyFuncWrapper IBridge_IDevice_07E2DDA6.IDevice.get_PageCount
+        /// <summary>
+        /// A wrong handle type or a failed read gives 0, which the caller cannot tell apart from a
+        /// device with no pages.
+        /// </summary>
+        public static int get_PageCount(nint arg_self)
+        {
+            try
+            {
+                return ((global::Aspose.TeX.Presentation.Device)(GenericMarshaler.ToObjInstance(arg_self))).PageCount;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+                return 0;
+            }
+        }
+        #endregion PyFuncWrapper IBridge_IDevice_07E2DDA6.IDevice.get_PageCount
+
+        #endregion PyFuncWrapper IBridge_IDevice_07E2DDA6.IDevice
+
+        #region PyFuncWrapper IBridge_IDevice_07E2DDA6
+        #region PyFuncWrapper IBridge_IDevice_07E2DDA6.btp_CastTo
+        /// <summary>
+        /// Returns 1 for null or a device, 0 for any other type, and -1 after an error or
+        /// interrupt.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                object stack1 = (GenericMarshaler.ToVarInstance(arg_0));
+                if (stack1 == null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(stack1).ToPointer();
+                    return 1;
+                }
+                global::Aspose.TeX.Presentation.Device tmp;
+                if ((tmp = (stack1 as global::Aspose.TeX.Presentation.Device)) != null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tmp).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+                return -1;
+            }
+        }
+        #endregion PyFuncWrapper IBridge_IDevice_07E2DDA6.btp_CastTo
+
+        #region PyFuncWrapper IBridge_IDevice_07E2DDA6.btp_CastAs
+        /// <summary>
+        /// The input must be non-null; 0 only means the object is not a device.
+        /// </summary>
+        public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
+        {
+            try
+            {
+                global::Aspose.TeX.Presentation.Device tmp;
+                if ((tmp = (GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.TeX.Presentation.Device)) != null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tmp).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+                return -1;
+            }
+        }
+        #endregion PyFuncWrapper IBridge_IDevice_07E2DDA6.btp_CastAs
+
+        #region PyFuncWrapper IBridge_IDevice_07E2DDA6.btp_IsAssignable
+        /// <summary>
+        /// Not guarded by try, so any exception from the conversion goes straight to the caller.
+        /// </summary>
+        public static int btp_IsAssignable(nint arg_0)
+        {
+            return ((GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.TeX.Presentation.Device ? 1 : 0);
+        }
+        #endregion PyFuncWrapper IBridge_IDevice_07E2DDA6.btp_IsAssignable
+
+        #region PyFuncWrapper IBridge_IDevice_07E2DDA6.btp_ReInterpretObj
+        /// <summary>
+        /// The hard cast turns a wrong type into a reported error and a result of 0.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
+        {
+            try
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance(((global::Aspose.TeX.Presentation.Device)(GenericMarshaler.ToObjInstance(arg_0)))).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+                return 0;
+            }
+        }
+        #endregion PyFuncWrapper IBridge_IDevice_07E2DDA6.btp_ReInterpretObj
+
+        #region PyFuncWrapper IBridge_IDevice_07E2DDA6.btp_TypeOf
+        /// <summary>
+        /// Gives the Type of the base device, which any device subtype is assignable to.
+        /// </summary>
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.TeX.Presentation.Device)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+                return 0;
+            }
+        }
+        #endregion PyFuncWrapper IBridge_IDevice_07E2DDA6.btp_TypeOf
+
+        #endregion PyFuncWrapper IBridge_IDevice_07E2DDA6
+    }
+}
