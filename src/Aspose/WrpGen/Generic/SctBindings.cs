@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Tex;
 namespace Aspose.WrpGen.Generic
 {
     /// <summary>

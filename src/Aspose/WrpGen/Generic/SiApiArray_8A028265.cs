@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Tex;
 namespace Aspose.WrpGen.Generic
 {
     /// <summary>
@@ -184,7 +183,7 @@ namespace Aspose.WrpGen.Generic
                 if ((*srcPtr).Kind != 0)
                 {
                     var h = GCHandle.FromIntPtr((*srcPtr).Value);
-                    src = ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)h.Target).Target;
+                    src = ((global::Aspose.PyGC.ISiApiStruct)h.Target).Target;
                 }
                 else
                 {

@@ -1,0 +1,240 @@
+// The host's part: plays the native Python host that loads the bridge. It owns the host objects
+// (strings, bytes, lists, sequences and objects that implement library interfaces) with their
+// reference counts, serves the function table that ExchangeHost.Start takes, and keeps the pending
+// error that the bridge reports.
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+
+public static unsafe class PyHost
+{
+    private sealed class HostObject
+    {
+        public object Value;
+        public int Refs;
+        public IntPtr Text;
+    }
+
+    /// <summary>A host sequence that is not a list, like a tuple.</summary>
+    public sealed class Sequence
+    {
+        public readonly object[] Items;
+        public Sequence(params object[] items) { Items = items; }
+    }
+
+    private static readonly object mLock = new object();
+    private static readonly Dictionary<IntPtr, HostObject> mObjects = new Dictionary<IntPtr, HostObject>();
+    private static long mNextId = 0x10000;
+    private static bool mStarted;
+
+    /// <summary>The pending error: the type name and message of the last reported exception.</summary>
+    public static (string Type, string Message)? Error { get; set; }
+
+    /// <summary>Hands the function table to the bridge; the first call does it, the rest do nothing.</summary>
+    public static void Start()
+    {
+        lock (mLock)
+        {
+            if (mStarted)
+            {
+                return;
+            }
+
+            var generic = (IntPtr*)NativeMemory.AllocZeroed(6, (nuint)sizeof(IntPtr));
+            var table = new ExchangeHost.HostFunctionTable
+            {
+                ReportException = (IntPtr)(delegate* unmanaged<char*, char*, void>)&ReportException,
+                XdecRef = (IntPtr)(delegate* unmanaged<IntPtr, void>)&XdecRef,
+                IncRef = (IntPtr)(delegate* unmanaged<IntPtr, void>)&IncRef,
+                NewString = (IntPtr)(delegate* unmanaged<char*, int, IntPtr>)&NewString,
+                NewBytes = (IntPtr)(delegate* unmanaged<byte*, int, IntPtr>)&NewBytes,
+                ReadString = (IntPtr)(delegate* unmanaged<IntPtr, PyStringArg*, int>)&ReadString,
+                ListLength = (IntPtr)(delegate* unmanaged<IntPtr, int>)&ListLength,
+                SequenceLength = (IntPtr)(delegate* unmanaged<IntPtr, int>)&SequenceLength,
+                Generic = generic,
+                GenericCount = 6,
+            };
+            if (ExchangeHost.Start(&table) != 1)
+            {
+                throw new InvalidOperationException("The bridge refused the function table.");
+            }
+
+            mStarted = true;
+        }
+    }
+
+    /// <summary>Makes a host object with one reference.</summary>
+    public static IntPtr NewRef(object value)
+    {
+        lock (mLock)
+        {
+            var id = new IntPtr(mNextId += 16);
+            mObjects[id] = new HostObject
+            {
+                Value = value,
+                Refs = 1,
+                Text = value is string s ? Marshal.StringToHGlobalUni(s) : IntPtr.Zero,
+            };
+            return id;
+        }
+    }
+
+    public static object Get(IntPtr obj)
+    {
+        lock (mLock)
+        {
+            return mObjects.TryGetValue(obj, out var o) ? o.Value : throw new KeyError(obj);
+        }
+    }
+
+    /// <summary>The object's references, 0 once it is gone.</summary>
+    public static int RefCount(IntPtr obj)
+    {
+        lock (mLock)
+        {
+            return mObjects.TryGetValue(obj, out var o) ? o.Refs : 0;
+        }
+    }
+
+    public static void DecRef(IntPtr obj)
+    {
+        lock (mLock)
+        {
+            var o = mObjects.TryGetValue(obj, out var found) ? found : throw new KeyError(obj);
+            if (--o.Refs == 0)
+            {
+                mObjects.Remove(obj);
+                Marshal.FreeHGlobal(o.Text);
+            }
+        }
+    }
+
+    /// <summary>Reads a new reference that the bridge returned and releases it; 0 is None.</summary>
+    public static object Take(IntPtr obj)
+    {
+        if (obj == IntPtr.Zero)
+        {
+            return null;
+        }
+
+        var value = Get(obj);
+        DecRef(obj);
+        return value;
+    }
+
+    /// <summary>Takes the pending error, leaving none.</summary>
+    public static (string Type, string Message)? TakeError()
+    {
+        var e = Error;
+        Error = null;
+        return e;
+    }
+
+    /// <summary>The argument struct of a host string, valid while the string lives.</summary>
+    public static PyStringArg StringArg(IntPtr str)
+    {
+        lock (mLock)
+        {
+            var o = mObjects[str];
+            return new PyStringArg { Data = o.Text, Length = ((string)o.Value).Length };
+        }
+    }
+
+    /// <summary>A variant of a host object: its kind follows from what it is.</summary>
+    public static VariantArg Var(IntPtr obj)
+    {
+        int kind = Get(obj) switch
+        {
+            string => 5,
+            List<object> => 2,
+            Sequence => 3,
+            _ => 4,
+        };
+        return new VariantArg { Kind = kind, Value = obj };
+    }
+
+    /// <summary>A variant of a .NET object handle.</summary>
+    public static VariantArg Handle(IntPtr handle) => new VariantArg { Kind = 0, Value = handle };
+
+    /// <summary>The .NET object behind a handle that the bridge gave out, as the host would wrap it.</summary>
+    public static object Target(IntPtr handle) => handle == IntPtr.Zero ? null : GCHandle.FromIntPtr(handle).Target;
+
+    /// <summary>Releases a handle that the bridge gave out.</summary>
+    public static void Free(IntPtr handle) => GenericMarshaler.XcFreeInstance(Handle(handle));
+
+    public sealed class KeyError : Exception
+    {
+        public KeyError(IntPtr obj) : base($"No host object {obj}.") { }
+    }
+
+    // The function table. Each function catches everything, as a native host's must.
+
+    [UnmanagedCallersOnly]
+    private static void ReportException(char* typeName, char* message)
+    {
+        Error = (new string(typeName), new string(message));
+    }
+
+    [UnmanagedCallersOnly]
+    private static void XdecRef(IntPtr obj)
+    {
+        try
+        {
+            if (obj != IntPtr.Zero)
+            {
+                DecRef(obj);
+            }
+        }
+        catch (Exception e) { Raise(e); }
+    }
+
+    [UnmanagedCallersOnly]
+    private static void IncRef(IntPtr obj)
+    {
+        try
+        {
+            lock (mLock) { mObjects[obj].Refs++; }
+        }
+        catch (Exception e) { Raise(e); }
+    }
+
+    [UnmanagedCallersOnly]
+    private static IntPtr NewString(char* data, int length) => NewRef(new string(data, 0, length));
+
+    [UnmanagedCallersOnly]
+    private static IntPtr NewBytes(byte* data, int length) => NewRef(new ReadOnlySpan<byte>(data, length).ToArray());
+
+    [UnmanagedCallersOnly]
+    private static int ReadString(IntPtr obj, PyStringArg* argOut)
+    {
+        try { *argOut = StringArg(obj); return 0; }
+        catch (Exception e) { Raise(e); return -1; }
+    }
+
+    [UnmanagedCallersOnly]
+    private static int ListLength(IntPtr obj)
+    {
+        try { return ((List<object>)Get(obj)).Count; }
+        catch (Exception e) { Raise(e); return -1; }
+    }
+
+    [UnmanagedCallersOnly]
+    private static int SequenceLength(IntPtr obj)
+    {
+        try
+        {
+            switch (Get(obj))
+            {
+                case Sequence s: return s.Items.Length;
+                case List<object> l: return l.Count;
+                case string s: return s.Length;
+                case var v: throw new InvalidCastException($"{v} is not a sequence.");
+            }
+        }
+        catch (Exception e) { Raise(e); return -1; }
+    }
+
+    /// <summary>An exception inside a host function becomes the pending error, as in Python.</summary>
+    private static void Raise(Exception e) => Error = (e.GetType().Name, e.Message);
+}

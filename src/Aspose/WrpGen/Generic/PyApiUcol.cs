@@ -1,0 +1,37 @@
+using System;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// The lengths of host collections. A negative length means the host call failed.
+    /// </summary>
+    internal static class PyApiUcol
+    {
+        internal static readonly Lazy<ExchangeHost.LengthDelegate> ListLength = new Lazy<ExchangeHost.LengthDelegate>(() => ExchangeHost.ListLength);
+        internal static readonly Lazy<ExchangeHost.LengthDelegate> SequenceLength = new Lazy<ExchangeHost.LengthDelegate>(() => ExchangeHost.SequenceLength);
+    }
+
+    /// <summary>The kinds of VariantArg that SiApiList switches on.</summary>
+    internal static class PyTypeKind
+    {
+        internal const int Exact = 0;
+        internal const int List = 2;
+        internal const int Sequence = 3;
+    }
+
+    /// <summary>
+    /// Shared comparer that reverses the default order. It is used for sorts in descending order.
+    /// </summary>
+    internal sealed class ReverseComparer<T> : System.Collections.Generic.IComparer<T>
+    {
+        private readonly System.Collections.Generic.IComparer<T> mInner;
+
+        internal ReverseComparer(System.Collections.Generic.IComparer<T> inner)
+        {
+            mInner = inner;
+        }
+
+        public int Compare(T x, T y) => mInner.Compare(y, x);
+    }
+}
