@@ -23,6 +23,15 @@ public static unsafe class PyHost
         public Sequence(params object[] items) { Items = items; }
     }
 
+    /// <summary>
+    /// A host object that implements a library interface: its attributes by name, as a Python
+    /// object's. Properties hold values (a .NET handle, say); methods hold delegates.
+    /// </summary>
+    public sealed class PyObject
+    {
+        public readonly Dictionary<string, object> Attrs = new Dictionary<string, object>();
+    }
+
     private static readonly object mLock = new object();
     private static readonly Dictionary<IntPtr, HostObject> mObjects = new Dictionary<IntPtr, HostObject>();
     private static long mNextId = 0x10000;
@@ -42,6 +51,14 @@ public static unsafe class PyHost
             }
 
             var generic = (IntPtr*)NativeMemory.AllocZeroed(6, (nuint)sizeof(IntPtr));
+            generic[0] = (IntPtr)(delegate* unmanaged<IntPtr, int, ushort*, int>)&CharListItem;
+            generic[1] = (IntPtr)(delegate* unmanaged<IntPtr, int, PyStringArg*, int>)&StringListItem;
+            generic[2] = (IntPtr)(delegate* unmanaged<IntPtr, int, void**, ushort*, int>)&CharSequenceItem;
+            generic[3] = (IntPtr)(delegate* unmanaged<IntPtr, int, void**, PyStringArg*, int>)&StringSequenceItem;
+            var callbacks = (IntPtr*)NativeMemory.AllocZeroed(15, (nuint)sizeof(IntPtr));
+            callbacks[3] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, VariantArg*, IntPtr*, int>)&GetFileNamesByExtension;
+            callbacks[4] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, IntPtr*, int>)&GetReader;
+            callbacks[5] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, IntPtr*, int>)&GetWriter;
             var table = new ExchangeHost.HostFunctionTable
             {
                 ReportException = (IntPtr)(delegate* unmanaged<char*, char*, void>)&ReportException,
@@ -54,6 +71,8 @@ public static unsafe class PyHost
                 SequenceLength = (IntPtr)(delegate* unmanaged<IntPtr, int>)&SequenceLength,
                 Generic = generic,
                 GenericCount = 6,
+                Callbacks = callbacks,
+                CallbackCount = 15,
             };
             if (ExchangeHost.Start(&table) != 1)
             {
@@ -106,9 +125,30 @@ public static unsafe class PyHost
             {
                 mObjects.Remove(obj);
                 Marshal.FreeHGlobal(o.Text);
+                foreach (var item in Items(o.Value) ?? Array.Empty<object>())
+                {
+                    if (item is IntPtr owned)
+                    {
+                        DecRef(owned);
+                    }
+                }
             }
         }
     }
+
+    /// <summary>A host list (or sequence) whose strings are host strings that it owns.</summary>
+    public static IntPtr NewList(bool sequence, params object[] items)
+    {
+        var owned = Array.ConvertAll(items, i => i is string text ? NewRef(text) : i);
+        return NewRef(sequence ? new Sequence(owned) : new List<object>(owned));
+    }
+
+    private static IList<object> Items(object value) => value switch
+    {
+        List<object> l => l,
+        Sequence s => s.Items,
+        _ => null,
+    };
 
     /// <summary>Reads a new reference that the bridge returned and releases it; 0 is None.</summary>
     public static object Take(IntPtr obj)
@@ -233,6 +273,90 @@ public static unsafe class PyHost
             }
         }
         catch (Exception e) { Raise(e); return -1; }
+    }
+
+    // The item getters: a list's item is borrowed, a sequence's comes with a new reference in
+    // *item that the caller releases. A char is a string of one char.
+
+    private static IntPtr ItemAt(IntPtr obj, int index) => (IntPtr)Items(Get(obj))[index];
+
+    [UnmanagedCallersOnly]
+    private static int CharListItem(IntPtr obj, int index, ushort* argOut)
+    {
+        try { *argOut = ((string)Get(ItemAt(obj, index)))[0]; return 0; }
+        catch (Exception e) { Raise(e); return -1; }
+    }
+
+    [UnmanagedCallersOnly]
+    private static int StringListItem(IntPtr obj, int index, PyStringArg* argOut)
+    {
+        try { *argOut = StringArg(ItemAt(obj, index)); return 0; }
+        catch (Exception e) { Raise(e); return -1; }
+    }
+
+    [UnmanagedCallersOnly]
+    private static int CharSequenceItem(IntPtr obj, int index, void** item, ushort* argOut)
+    {
+        try
+        {
+            IntPtr i = ItemAt(obj, index);
+            *argOut = ((string)Get(i))[0];
+            lock (mLock) { mObjects[i].Refs++; }
+            *item = (void*)i;
+            return 0;
+        }
+        catch (Exception e) { Raise(e); return -1; }
+    }
+
+    [UnmanagedCallersOnly]
+    private static int StringSequenceItem(IntPtr obj, int index, void** item, PyStringArg* argOut)
+    {
+        try
+        {
+            IntPtr i = ItemAt(obj, index);
+            *argOut = StringArg(i);
+            lock (mLock) { mObjects[i].Refs++; }
+            *item = (void*)i;
+            return 0;
+        }
+        catch (Exception e) { Raise(e); return -1; }
+    }
+
+    // The interface callbacks: self is the host object; 1 is success. Arguments that the bridge
+    // made are the callee's to release.
+
+    private static object Attr(IntPtr self, string name)
+    {
+        var o = (PyObject)Get(self);
+        return o.Attrs.TryGetValue(name, out var value) ? value : throw new MissingMemberException(name);
+    }
+
+    [UnmanagedCallersOnly]
+    private static int GetFileNamesByExtension(IntPtr self, IntPtr extension, IntPtr path, VariantArg* res, IntPtr* todecref)
+    {
+        try
+        {
+            var names = ((Func<string, string, object[]>)Attr(self, "GetFileNamesByExtension"))((string)Take(extension), (string)Take(path));
+            IntPtr list = NewList(false, names);
+            *res = Var(list);
+            todecref[0] = list;
+            return 1;
+        }
+        catch (Exception e) { Raise(e); return 0; }
+    }
+
+    [UnmanagedCallersOnly]
+    private static int GetReader(IntPtr self, IntPtr* argOut, IntPtr* todecref)
+    {
+        try { *argOut = (IntPtr)Attr(self, "Reader"); return 1; }
+        catch (Exception e) { Raise(e); return 0; }
+    }
+
+    [UnmanagedCallersOnly]
+    private static int GetWriter(IntPtr self, IntPtr* argOut, IntPtr* todecref)
+    {
+        try { *argOut = (IntPtr)Attr(self, "Writer"); return 1; }
+        catch (Exception e) { Raise(e); return 0; }
     }
 
     /// <summary>An exception inside a host function becomes the pending error, as in Python.</summary>

@@ -44,7 +44,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_CommandLine
             // from the host variant before the call.
             try
             {
-            ((Aspose.TeX.CommandLine.Executable)(Aspose.TeX.CommandLine.Base64Exec)GenericMarshaler.ToObjInstance(self)).Execute(Aspose.WrpGen.Generic.SiApiArray_B3A70401.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt));
+            ((Aspose.TeX.CommandLine.Executable)(Aspose.TeX.CommandLine.Base64Exec)GenericMarshaler.ToObjInstance(self)).Execute(Aspose.WrpGen.Generic.SiApiArray_CBE911FC.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException)
             {

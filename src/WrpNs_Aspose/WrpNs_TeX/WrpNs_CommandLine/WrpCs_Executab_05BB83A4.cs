@@ -24,7 +24,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_CommandLine
             // failure prevents execution. Both kinds of failure are caught below.
             try
             {
-            ((Aspose.TeX.CommandLine.Executable)GenericMarshaler.ToObjInstance(self)).Execute(Aspose.WrpGen.Generic.SiApiArray_B3A70401.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt));
+            ((Aspose.TeX.CommandLine.Executable)GenericMarshaler.ToObjInstance(self)).Execute(Aspose.WrpGen.Generic.SiApiArray_CBE911FC.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException)
             {

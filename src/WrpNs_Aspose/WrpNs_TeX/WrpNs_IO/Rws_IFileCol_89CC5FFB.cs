@@ -33,7 +33,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
                 // never read as an empty result.
                 if (PyTpApi_IFileCol_89CC5FFB.PyField_000_GetFileNamesByExtension.Value(base.PyObjId, iarg_0, iarg_1, &_mshRetVal, todecrefarg) != 1)
                     throw PyExceptionFactory.CallbackInvalidOperation();
-                return SiApiArray_B3A70401.ToProtoArray(&_mshRetVal, PyExceptionOrigin.PyCallback);
+                return SiApiArray_CBE911FC.ToProtoArray(&_mshRetVal, PyExceptionOrigin.PyCallback);
             }
             finally
             {

@@ -38,7 +38,7 @@ public static class WrpCs_TeXStrea_85A9A579
     {
         try
         {
-            return ((Aspose.TeX.IO.TeXStreamReader) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Read(Aspose.WrpGen.Generic.SiApiArray_BEEF8DA4.ToProtoArray(iarg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt), iarg_1, iarg_2);
+            return ((Aspose.TeX.IO.TeXStreamReader) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Read(Aspose.WrpGen.Generic.SiApiArray_A6D8D2A5.ToProtoArray(iarg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt), iarg_1, iarg_2);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {

@@ -81,7 +81,7 @@ public static class WrpCs_TeXStrea_97D21424
     {
         try
         {
-            ((Aspose.TeX.IO.TeXStreamWriter) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).WriteLine(Aspose.WrpGen.Generic.SiApiArray_BEEF8DA4.ToProtoArray(iarg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt));
+            ((Aspose.TeX.IO.TeXStreamWriter) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).WriteLine(Aspose.WrpGen.Generic.SiApiArray_A6D8D2A5.ToProtoArray(iarg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt));
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -254,7 +254,7 @@ public static class WrpCs_TeXStrea_97D21424
     {
         try
         {
-            ((Aspose.TeX.IO.TeXStreamWriter) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Write(Aspose.WrpGen.Generic.SiApiArray_BEEF8DA4.ToProtoArray(iarg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt));
+            ((Aspose.TeX.IO.TeXStreamWriter) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Write(Aspose.WrpGen.Generic.SiApiArray_A6D8D2A5.ToProtoArray(iarg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt));
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {

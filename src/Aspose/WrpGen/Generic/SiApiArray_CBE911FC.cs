@@ -1,0 +1,86 @@
+using System;
+using Aspose.WrpGen.Interop;
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Turns scripting values into string[], which is the element type these helpers produce.
+    /// </summary>
+    public static class SiApiArray_CBE911FC
+    {
+        /// <summary>
+        /// The length is read once. A negative length means the scripting side raised an error, and
+        /// that error is rethrown.
+        /// </summary>
+        internal static string[] CreateArrayFromPySequence(IntPtr obj, PyExceptionOrigin origin)
+        {
+            var size = PyApiUcol.SequenceLength.Value(obj);
+            if (size < 0)
+            {
+                throw PyExceptionFactory.FromOrigin(origin);
+            }
+
+            var res = new string[size];
+
+            for (int i = 0; i < size; i++)
+            {
+                if (PyApiSeq_CBE911FC.GetItem(obj, i, out string val) < 0)
+                {
+                    throw PyExceptionFactory.FromOrigin(origin);
+                }
+
+                res[i] = val;
+            }
+
+            return res;
+        }
+
+        /// <summary>
+        /// Same process as the sequence path, using the list length and list element callbacks.
+        /// </summary>
+        internal static string[] CreateArrayFromPyList(IntPtr obj, PyExceptionOrigin origin)
+        {
+            var size = PyApiUcol.ListLength.Value(obj);
+            if (size < 0)
+            {
+                throw PyExceptionFactory.FromOrigin(origin);
+            }
+
+            var res = new string[size];
+
+            for (int i = 0; i < size; i++)
+            {
+                if (PyApiList_CBE911FC.GetItem(obj, i, out string val) < 0)
+                {
+                    throw PyExceptionFactory.FromOrigin(origin);
+                }
+
+                res[i] = val;
+            }
+
+            return res;
+        }
+
+        /// <summary>
+        /// Kind selects the source: 0 is a managed object handle, 2 is a list and 3 is a general
+        /// sequence. Any other kind throws NotSupportedException.
+        /// </summary>
+        internal unsafe static string[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
+        {
+            if ((*arg).Kind == 0)
+            {
+                // The hard cast throws if the handle holds anything other than string[].
+                return (string[])GenericMarshaler.ToObjInstance((*arg).Value);
+            }
+            else if ((*arg).Kind == 2)
+            {
+                return CreateArrayFromPyList((*arg).Value, origin);
+            }
+            else if ((*arg).Kind == 3)
+            {
+                return CreateArrayFromPySequence((*arg).Value, origin);
+            }
+
+            throw new NotSupportedException();
+        }
+    }
+}
