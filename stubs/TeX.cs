@@ -83,16 +83,6 @@ namespace Aspose.TeX.Plugins
     }
 }
 
-namespace Aspose.TeX.Presentation
-{
-    public abstract class SaveOptions
-    {
-        public bool SubsetFonts { get; set; }
-        public bool RasterizeFormulas { get; set; }
-        public bool RasterizeIncludedGraphics { get; set; }
-    }
-}
-
 namespace Aspose.TeX.Presentation.Image
 {
     public enum TiffCompression

@@ -1,4 +1,3 @@
-using BridgedTypes;
 using Aspose.WrpGen.Interop;
 using System;
 

@@ -1,5 +1,4 @@
 using System;
-using Aspose.System.Runtime;
 using Aspose.WrpGen.Interop;
 using Aspose.TeX.Presentation.Image;
 using byte_aliased = System.Byte;

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Aspose.System.Runtime;
 using Aspose.WrpGen.Interop;
 using Aspose.TeX.Presentation.Image;
 

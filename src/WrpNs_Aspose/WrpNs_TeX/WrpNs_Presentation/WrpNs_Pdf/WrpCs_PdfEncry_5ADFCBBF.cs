@@ -2,7 +2,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
 {
 	using System;
 	using Aspose.WrpGen.Interop;
-	using Aspose.PyGC.Interop;
 
 	/// <summary>
 	/// Host entry points for PdfEncryptionDetails; both passwords are strings and the algorithm

@@ -2,7 +2,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Svg
 {
 	using System;
 	using Aspose.WrpGen.Interop;
-	using Aspose.PyGC.Interop;
 
 	/// <summary>
 	/// Host entry points for SvgSaveOptions, built to the same return-code rules as the device
