@@ -56,6 +56,9 @@ public static unsafe class PyHost
             generic[2] = (IntPtr)(delegate* unmanaged<IntPtr, int, void**, ushort*, int>)&CharSequenceItem;
             generic[3] = (IntPtr)(delegate* unmanaged<IntPtr, int, void**, PyStringArg*, int>)&StringSequenceItem;
             var callbacks = (IntPtr*)NativeMemory.AllocZeroed(15, (nuint)sizeof(IntPtr));
+            callbacks[0] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, byte, PyStringArg*, IntPtr*, int>)&GuessPackage;
+            callbacks[1] = (IntPtr)(delegate* unmanaged<IntPtr, int*, IntPtr*, int>)&GetResolution;
+            callbacks[2] = (IntPtr)(delegate* unmanaged<IntPtr, int, IntPtr*, int>)&SetResolution;
             callbacks[3] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, VariantArg*, IntPtr*, int>)&GetFileNamesByExtension;
             callbacks[4] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, IntPtr*, int>)&GetReader;
             callbacks[5] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, IntPtr*, int>)&GetWriter;
@@ -329,6 +332,38 @@ public static unsafe class PyHost
     {
         var o = (PyObject)Get(self);
         return o.Attrs.TryGetValue(name, out var value) ? value : throw new MissingMemberException(name);
+    }
+
+    [UnmanagedCallersOnly]
+    private static int GuessPackage(IntPtr self, IntPtr name, byte isEnvironment, PyStringArg* res, IntPtr* todecref)
+    {
+        try
+        {
+            string package = ((Func<string, bool, string>)Attr(self, "GuessPackage"))((string)Take(name), isEnvironment != 0);
+            *res = default;
+            if (package != null)
+            {
+                todecref[0] = NewRef(package);
+                *res = StringArg(todecref[0]);
+            }
+
+            return 1;
+        }
+        catch (Exception e) { Raise(e); return 0; }
+    }
+
+    [UnmanagedCallersOnly]
+    private static int GetResolution(IntPtr self, int* argOut, IntPtr* todecref)
+    {
+        try { *argOut = (int)Attr(self, "Resolution"); return 1; }
+        catch (Exception e) { Raise(e); return 0; }
+    }
+
+    [UnmanagedCallersOnly]
+    private static int SetResolution(IntPtr self, int value, IntPtr* todecref)
+    {
+        try { ((PyObject)Get(self)).Attrs["Resolution"] = value; return 1; }
+        catch (Exception e) { Raise(e); return 0; }
     }
 
     [UnmanagedCallersOnly]

@@ -28,6 +28,8 @@ namespace Aspose.WrpGen.Interop
     /// </list>
     /// Object handles given to the host are <see cref="GCHandle.ToIntPtr"/> values of normal
     /// GCHandles (0 is null); the host releases one with <see cref="GenericMarshaler.XcFreeInstance"/>.
+    /// A host object that implements a library interface reaches .NET as a reverse wrapper: passed
+    /// as a kind 4 variant, or bound with <see cref="BindTpExtra"/>.
     /// </summary>
     public static unsafe class ExchangeHost
     {
@@ -141,6 +143,27 @@ namespace Aspose.WrpGen.Interop
 
         public static T GetPyToCsReglTpFx<T>(int index) where T : Delegate
             => FromSlot<T>(mCallbacks, index, "interface");
+
+        /// <summary>
+        /// Binds a host object to the reverse wrapper that a btp_GetTpExtraBind factory makes: the
+        /// new holder keeps a reference to the host object. Returns the holder's handle, or 0 after
+        /// reporting a failure.
+        /// </summary>
+        public static IntPtr BindTpExtra(IntPtr factory, IntPtr pyObject)
+        {
+            try
+            {
+                var holder = (Aspose.PyGC.PyObjectHolder)((Func<object>)GenericMarshaler.ToNotNullInstance(factory))();
+                PyIncRef(pyObject);
+                holder.PyObjId = pyObject;
+                return GenericMarshaler.FromObjInstance(holder);
+            }
+            catch (Exception e)
+            {
+                ReportException(e);
+                return IntPtr.Zero;
+            }
+        }
 
         /// <summary>
         /// The functions that wrap a value for the host as a struct holder: type 0 is Color and type

@@ -3,13 +3,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_CommandLine
     using System;
     using Aspose.TeX.CommandLine;
     using Aspose.WrpGen.Interop;
-    using RTDict =
-        System.Collections.Generic.Dictionary<string,
-            Aspose.WrpGen.Interop.StaticSignCounter<
-                Aspose.WrpGen.PyMarshaler.MarshaledContext, System.IntPtr>
-        >;
-    using RTTrait =
-        Aspose.WrpGen.PyMarshaler.MarshaledContext.TraitOf<System.IntPtr>;
 
     /// <summary>
     /// Entry points for the Executable base type. There is no constructor here, so handles come

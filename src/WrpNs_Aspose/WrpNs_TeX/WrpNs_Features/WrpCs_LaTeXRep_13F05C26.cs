@@ -177,7 +177,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
         {
             try
             {
-                ((global::Aspose.TeX.Features.LaTeXRepairerOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).GuessPackageCallback = global::Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<global::Aspose.TeX.Features.IGuessPackageCallback, global::RwpNs_Aspose.RwpNs_TeX.RwpNs_Features.RwpCs_IGuessPa_B893B07E>(iarg_0);
+                ((global::Aspose.TeX.Features.LaTeXRepairerOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).GuessPackageCallback = global::Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<global::Aspose.TeX.Features.IGuessPackageCallback, global::WrpNs_Aspose.WrpNs_TeX.WrpNs_Features.RwpCs_IGuessPa_B893B07E>(iarg_0);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -17,7 +17,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
    {
       #region constructors
       [return: M (E.SysInt)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static IntPtr ctor_000_LaTeXRepairerOptions ()
       {
          try
@@ -43,7 +42,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       #endregion constructors
 
       #region properties
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe void get_InputWorkingDirectory ([M (E.SysInt)] IntPtr arg_self, PyObjectOutArg* argRes)
       {
          try
@@ -66,7 +64,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
          }
       }
 
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe void set_InputWorkingDirectory ([M (E.SysInt)] IntPtr arg_self, VariantArg* arg_0)
       {
          try
@@ -86,7 +83,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
          }
       }
 
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe void get_OutputWorkingDirectory ([M (E.SysInt)] IntPtr arg_self, PyObjectOutArg* argRes)
       {
          try
@@ -104,7 +100,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
          }
       }
 
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe void set_OutputWorkingDirectory ([M (E.SysInt)] IntPtr arg_self, VariantArg* arg_0)
       {
          try
@@ -122,7 +117,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
          }
       }
 
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe void get_RequiredInputDirectory ([M (E.SysInt)] IntPtr arg_self, PyObjectOutArg* argRes)
       {
          try
@@ -140,7 +134,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
          }
       }
 
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe void set_RequiredInputDirectory ([M (E.SysInt)] IntPtr arg_self, VariantArg* arg_0)
       {
          try
@@ -160,7 +153,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
          }
       }
 
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe void get_GuessPackageCallback ([M (E.SysInt)] IntPtr arg_self, PyObjectOutArg* argRes)
       {
          try
@@ -178,7 +170,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
          }
       }
 
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe void set_GuessPackageCallback ([M (E.SysInt)] IntPtr arg_self, VariantArg* arg_0)
       {
          try
@@ -205,7 +196,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       /// and -1 means an error. The Bool marshaling attribute does not narrow the int.
       /// </summary>
       [return: M (E.Bool)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe int btp_CastTo ([M (E.SysInt)] VariantArg* arg_0, [Out] [M (E.SysInt)] void** argOut_1)
       {
          try
@@ -245,7 +235,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       /// Unlike btp_CastTo, this takes a raw instance handle that must not be null.
       /// </summary>
       [return: M (E.Bool)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe int btp_CastAs ([M (E.SysInt)] IntPtr arg_0, [Out] [M (E.SysInt)] void** argOut_1)
       {
          try
@@ -271,7 +260,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       }
 
       [return: M (E.Bool)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static int btp_IsAssignable ([M (E.SysInt)] IntPtr arg_0)
       {
          // There is no try block here, so an exception from ToNotNullInstance is not caught or
@@ -284,7 +272,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       /// returning 0 quietly. Both failure paths return 0.
       /// </summary>
       [return: M (E.Bool)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe int btp_ReInterpretObj ([M (E.SysInt)] IntPtr/*inst*/ arg_0, [Out] [M (E.SysInt)] void** argOut_1)
       {
          try
@@ -309,7 +296,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       /// this type.
       /// </summary>
       [return: M (E.Bool)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe int btp_TypeOf ([Out] [M (E.SysInt)] void** argOut_0)
       {
          try

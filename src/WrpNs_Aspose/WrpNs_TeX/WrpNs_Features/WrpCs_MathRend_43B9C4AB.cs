@@ -16,7 +16,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
    public static class WrpCs_MathRend_43B9C4AB
    {
       #region instance methods
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe void call_000_Render ([M (E.SysInt)] IntPtr arg_self, PyStringArg* arg_0, VariantArg* arg_1, [M (E.SysInt)]IntPtr arg_2, ShlSizeFObject* argRes)
       {
          try
@@ -41,7 +40,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
 
       #region BTP methods
       [return: M (E.Bool)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe int btp_CastTo ([M (E.SysInt)] VariantArg* arg_0, [Out] [M (E.SysInt)] void** argOut_1)
       {
          try
@@ -76,7 +74,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       }
 
       [return: M (E.Bool)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe int btp_CastAs ([M (E.SysInt)] IntPtr arg_0, [Out] [M (E.SysInt)] void** argOut_1)
       {
          try
@@ -103,7 +100,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       }
 
       [return: M (E.Bool)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static int btp_IsAssignable ([M (E.SysInt)] IntPtr arg_0)
       {
          // No exceptions are caught here.
@@ -111,7 +107,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       }
 
       [return: M (E.Bool)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe int btp_ReInterpretObj ([M (E.SysInt)] IntPtr/*inst*/ arg_0, [Out] [M (E.SysInt)] void** argOut_1)
       {
          try
@@ -133,7 +128,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       }
 
       [return: M (E.Bool)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe int btp_TypeOf ([Out] [M (E.SysInt)] void** argOut_0)
       {
          try

@@ -16,7 +16,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
    {
       #region constructors
       [return: M (E.SysInt)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static IntPtr ctor_000_MathRendererOptions ()
       {
          try
@@ -37,7 +36,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       #endregion constructors
 
       #region properties
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe void get_TextColor ([M (E.SysInt)] IntPtr arg_self, ShlColorObject* argRes)
       {
          try
@@ -58,7 +56,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
          }
       }
 
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe void set_TextColor ([M (E.SysInt)] IntPtr arg_self, ShlColorObject* arg_0)
       {
          try
@@ -84,7 +81,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       /// Returns 1 for a null argument or a matching type, 0 for another type, and -1 for an error.
       /// </summary>
       [return: M (E.Bool)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe int btp_CastTo ([M (E.SysInt)] VariantArg* arg_0, [Out] [M (E.SysInt)] void** argOut_1)
       {
          try
@@ -117,7 +113,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       }
 
       [return: M (E.Bool)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe int btp_CastAs ([M (E.SysInt)] IntPtr arg_0, [Out] [M (E.SysInt)] void** argOut_1)
       {
          try
@@ -144,7 +139,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       }
 
       [return: M (E.Bool)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static int btp_IsAssignable ([M (E.SysInt)] IntPtr arg_0)
       {
          // Exceptions from this check are not caught.
@@ -152,7 +146,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       }
 
       [return: M (E.Bool)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe int btp_ReInterpretObj ([M (E.SysInt)] IntPtr/*inst*/ arg_0, [Out] [M (E.SysInt)] void** argOut_1)
       {
          try
@@ -174,7 +167,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       }
 
       [return: M (E.Bool)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe int btp_TypeOf ([Out] [M (E.SysInt)] void** argOut_0)
       {
          try

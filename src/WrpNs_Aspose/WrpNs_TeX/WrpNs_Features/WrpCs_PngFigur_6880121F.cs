@@ -16,7 +16,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
    {
       #region constructors
       [return: M (E.SysInt)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static IntPtr ctor_000_PngFigureRenderer ()
       {
          try
@@ -39,7 +38,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
 
       #region BTP methods
       [return: M (E.Bool)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe int btp_CastTo ([M (E.SysInt)] VariantArg* arg_0, [Out] [M (E.SysInt)] void** argOut_1)
       {
          try
@@ -74,7 +72,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       }
 
       [return: M (E.Bool)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe int btp_CastAs ([M (E.SysInt)] IntPtr arg_0, [Out] [M (E.SysInt)] void** argOut_1)
       {
          try
@@ -101,7 +98,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       }
 
       [return: M (E.Bool)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static int btp_IsAssignable ([M (E.SysInt)] IntPtr arg_0)
       {
          // Exceptions from this check are not caught.
@@ -109,7 +105,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       }
 
       [return: M (E.Bool)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe int btp_ReInterpretObj ([M (E.SysInt)] IntPtr/*inst*/ arg_0, [Out] [M (E.SysInt)] void** argOut_1)
       {
          try
@@ -131,7 +126,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       }
 
       [return: M (E.Bool)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe int btp_TypeOf ([Out] [M (E.SysInt)] void** argOut_0)
       {
          try

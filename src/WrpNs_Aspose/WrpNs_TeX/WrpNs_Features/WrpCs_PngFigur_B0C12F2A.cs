@@ -17,7 +17,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
    {
       #region constructors
       [return: M (E.SysInt)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static IntPtr ctor_000_PngFigureRendererOptions ()
       {
          try
@@ -42,7 +41,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       /// The host has to check for a pending error to tell them apart.
       /// </summary>
       [return: M (E.I4)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static Int32 get_Resolution ([M (E.SysInt)] IntPtr arg_self)
       {
          try
@@ -62,7 +60,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
          }
       }
 
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static void set_Resolution ([M (E.SysInt)] IntPtr arg_self, [In] [M (E.I4)] Int32 arg_0)
       {
          try
@@ -85,7 +82,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
 
       #region BTP methods
       [return: M (E.Bool)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe int btp_CastTo ([M (E.SysInt)] VariantArg* arg_0, [Out] [M (E.SysInt)] void** argOut_1)
       {
          try
@@ -120,7 +116,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       }
 
       [return: M (E.Bool)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe int btp_CastAs ([M (E.SysInt)] IntPtr arg_0, [Out] [M (E.SysInt)] void** argOut_1)
       {
          try
@@ -147,7 +142,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       }
 
       [return: M (E.Bool)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static int btp_IsAssignable ([M (E.SysInt)] IntPtr arg_0)
       {
          // Exceptions from this check are not caught.
@@ -155,7 +149,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       }
 
       [return: M (E.Bool)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe int btp_ReInterpretObj ([M (E.SysInt)] IntPtr/*inst*/ arg_0, [Out] [M (E.SysInt)] void** argOut_1)
       {
          try
@@ -177,7 +170,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       }
 
       [return: M (E.Bool)]
-      [UnmanagedFunctionPointer (CallingConvention.StdCall, SetLastError = true) ]
       public static unsafe int btp_TypeOf ([Out] [M (E.SysInt)] void** argOut_0)
       {
          try

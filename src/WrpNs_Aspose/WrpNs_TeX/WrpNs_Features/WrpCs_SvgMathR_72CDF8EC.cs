@@ -3,13 +3,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
     using System;
     using Aspose.TeX.Features;
     using Aspose.WrpGen.Interop;
-    using RTDict =
-        System.Collections.Generic.Dictionary<string,
-            Aspose.WrpGen.Interop.StaticSignCounter<
-                Aspose.WrpGen.PyMarshaler.MarshaledContext, System.IntPtr>
-        >;
-    using RTTrait =
-        Aspose.WrpGen.PyMarshaler.MarshaledContext.TraitOf<System.IntPtr>;
 
     /// <summary>
     /// Entry points for SvgMathRenderer: construction and type checks through status codes.
