@@ -77,9 +77,10 @@ namespace Aspose.TeX.IO
         private IEnumerable<string> Names => Directory.EnumerateFiles(mPath, "*", SearchOption.AllDirectories)
             .Select(f => Path.GetRelativePath(mPath, f).Replace('\\', '/'));
 
+        /// <summary>A rooted name is taken as it is.</summary>
         public override NamedStream GetFile(string fileName, bool searchSubdirectories)
         {
-            string name = Find(Names, fileName, searchSubdirectories);
+            string name = Path.IsPathRooted(fileName) ? (File.Exists(fileName) ? fileName : null) : Find(Names, fileName, searchSubdirectories);
             return name == null ? null : new NamedStream(File.OpenRead(Path.Combine(mPath, name)), Path.Combine(mPath, name));
         }
 

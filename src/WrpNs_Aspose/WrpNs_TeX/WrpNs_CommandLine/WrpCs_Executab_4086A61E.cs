@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Tex;
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_CommandLine
 {
     /// <summary>
