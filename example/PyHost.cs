@@ -62,6 +62,15 @@ public static unsafe class PyHost
             callbacks[3] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, VariantArg*, IntPtr*, int>)&GetFileNamesByExtension;
             callbacks[4] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, IntPtr*, int>)&GetReader;
             callbacks[5] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, IntPtr*, int>)&GetWriter;
+            callbacks[6] = (IntPtr)(delegate* unmanaged<IntPtr, int*, IntPtr*, int>)&GetDataType;
+            callbacks[7] = (IntPtr)(delegate* unmanaged<IntPtr, PyStringArg*, IntPtr*, int>)&ToFile;
+            callbacks[8] = (IntPtr)(delegate* unmanaged<IntPtr, VariantArg*, IntPtr*, int>)&ToStream;
+            callbacks[9] = (IntPtr)(delegate* unmanaged<IntPtr, byte*, IntPtr*, int>)&GetIsFile;
+            callbacks[10] = (IntPtr)(delegate* unmanaged<IntPtr, byte*, IntPtr*, int>)&GetIsStream;
+            callbacks[11] = (IntPtr)(delegate* unmanaged<IntPtr, byte*, IntPtr*, int>)&GetIsString;
+            callbacks[12] = (IntPtr)(delegate* unmanaged<IntPtr, byte*, IntPtr*, int>)&GetIsByteArray;
+            callbacks[13] = (IntPtr)(delegate* unmanaged<IntPtr, VariantArg*, IntPtr*, int>)&GetData;
+            callbacks[14] = (IntPtr)(delegate* unmanaged<IntPtr, VariantArg, IntPtr*, IntPtr*, int>)&Process;
             var table = new ExchangeHost.HostFunctionTable
             {
                 ReportException = (IntPtr)(delegate* unmanaged<char*, char*, void>)&ReportException,
@@ -392,6 +401,77 @@ public static unsafe class PyHost
     {
         try { *argOut = (IntPtr)Attr(self, "Writer"); return 1; }
         catch (Exception e) { Raise(e); return 0; }
+    }
+
+    [UnmanagedCallersOnly]
+    private static int GetDataType(IntPtr self, int* argOut, IntPtr* todecref)
+    {
+        try { *argOut = (int)Attr(self, "DataType"); return 1; }
+        catch (Exception e) { Raise(e); return 0; }
+    }
+
+    /// <summary>A string attribute as a new host string that the caller releases.</summary>
+    private static PyStringArg StringAttr(IntPtr self, string name, IntPtr* todecref)
+    {
+        todecref[0] = NewRef((string)Attr(self, name));
+        return StringArg(todecref[0]);
+    }
+
+    [UnmanagedCallersOnly]
+    private static int ToFile(IntPtr self, PyStringArg* res, IntPtr* todecref)
+    {
+        try { *res = StringAttr(self, "ToFile", todecref); return 1; }
+        catch (Exception e) { Raise(e); return 0; }
+    }
+
+    [UnmanagedCallersOnly]
+    private static int ToStream(IntPtr self, VariantArg* res, IntPtr* todecref)
+    {
+        try { *res = Handle((IntPtr)Attr(self, "ToStream")); return 1; }
+        catch (Exception e) { Raise(e); return 0; }
+    }
+
+    private static int Flag(IntPtr self, string name, byte* argOut)
+    {
+        try { *argOut = (bool)Attr(self, name) ? (byte)1 : (byte)0; return 1; }
+        catch (Exception e) { Raise(e); return 0; }
+    }
+
+    [UnmanagedCallersOnly]
+    private static int GetIsFile(IntPtr self, byte* argOut, IntPtr* todecref) => Flag(self, "IsFile", argOut);
+
+    [UnmanagedCallersOnly]
+    private static int GetIsStream(IntPtr self, byte* argOut, IntPtr* todecref) => Flag(self, "IsStream", argOut);
+
+    [UnmanagedCallersOnly]
+    private static int GetIsString(IntPtr self, byte* argOut, IntPtr* todecref) => Flag(self, "IsString", argOut);
+
+    [UnmanagedCallersOnly]
+    private static int GetIsByteArray(IntPtr self, byte* argOut, IntPtr* todecref) => Flag(self, "IsByteArray", argOut);
+
+    [UnmanagedCallersOnly]
+    private static int GetData(IntPtr self, VariantArg* argOut, IntPtr* todecref)
+    {
+        try
+        {
+            todecref[0] = NewRef(Attr(self, "Data"));
+            *argOut = Var(todecref[0]);
+            return 1;
+        }
+        catch (Exception e) { Raise(e); return 0; }
+    }
+
+    /// <summary>IPlugin.Process: the options variant is the callee's; the result is a ResultContainer handle.</summary>
+    [UnmanagedCallersOnly]
+    private static int Process(IntPtr self, VariantArg options, IntPtr* res, IntPtr* todecref)
+    {
+        try
+        {
+            *res = ((Func<VariantArg, IntPtr>)Attr(self, "Process"))(options);
+            return 1;
+        }
+        catch (Exception e) { Raise(e); return 0; }
+        finally { GenericMarshaler.XcFreeInstance(options); }
     }
 
     /// <summary>An exception inside a host function becomes the pending error, as in Python.</summary>

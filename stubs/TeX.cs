@@ -74,15 +74,6 @@ namespace Aspose.TeX
     }
 }
 
-namespace Aspose.TeX.Plugins
-{
-    public enum DataType
-    {
-        String,
-        Stream,
-    }
-}
-
 namespace Aspose.TeX.Presentation.Image
 {
     public enum TiffCompression

@@ -341,7 +341,7 @@ namespace Aspose.WrpGen.Generic
                     }
                     if (end < 0)
                     {
-                        end += value.Length + 1;
+                        end += value.Length;
                     }
                     // An end past the array length is clamped to the length.
                     if (end > value.Length)

@@ -818,7 +818,7 @@ namespace Aspose.WrpGen.Generic
                     
                 if (end < 0)
                 {
-                    end += impl.Count + 1;
+                    end += impl.Count;
                 }
                 
                 if (end > impl.Count)

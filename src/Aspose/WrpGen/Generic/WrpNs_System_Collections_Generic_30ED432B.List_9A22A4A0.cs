@@ -668,8 +668,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count + 1, so with 5 items -1 becomes 5.
-                    end += list.Count + 1;
+                    // A negative end counts from the end, as in Python, so with 5 items -1 becomes 4.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -24,7 +24,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
                 // The options argument may be a native object or a host object; the twin-origin
                 // conversion wraps host-side implementations with the reverse wrapper type.
                 Aspose.TeX.Plugins.IPluginOptions _2 = pAmGM.ToTwinOrgnInstance<Aspose.TeX.Plugins.IPluginOptions, RwpCs_IPluginO_FD3A8F66>(iarg_0);
-                Aspose.TeX.Plugins.IOperationResult _3 = _1.Process(_2);
+                Aspose.TeX.Plugins.ResultContainer _3 = _1.Process(_2);
                 // The result is returned as an opaque object handle, to be read through the
                 // operation result wrapper.
                 nint _4 = pAmGM.FromObjInstance(_3);

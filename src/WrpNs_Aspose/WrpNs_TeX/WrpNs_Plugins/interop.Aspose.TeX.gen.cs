@@ -15,7 +15,6 @@ using System;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
 using System.Collections.Concurrent;
-using WrpInterop.Aspose.TeX;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
 {
