@@ -23,6 +23,13 @@ public static unsafe class PyHost
         public Sequence(params object[] items) { Items = items; }
     }
 
+    /// <summary>A host object that wraps a .NET object by its handle, as the host's proxies do.</summary>
+    public sealed class NetRef
+    {
+        public readonly IntPtr Handle;
+        public NetRef(IntPtr handle) { Handle = handle; }
+    }
+
     /// <summary>
     /// A host object that implements a library interface: its attributes by name, as a Python
     /// object's. Properties hold values (a .NET handle, say); methods hold delegates.
@@ -55,6 +62,8 @@ public static unsafe class PyHost
             generic[1] = (IntPtr)(delegate* unmanaged<IntPtr, int, PyStringArg*, int>)&StringListItem;
             generic[2] = (IntPtr)(delegate* unmanaged<IntPtr, int, void**, ushort*, int>)&CharSequenceItem;
             generic[3] = (IntPtr)(delegate* unmanaged<IntPtr, int, void**, PyStringArg*, int>)&StringSequenceItem;
+            generic[4] = (IntPtr)(delegate* unmanaged<IntPtr, int, void**, int>)&ObjectListItem;
+            generic[5] = (IntPtr)(delegate* unmanaged<IntPtr, int, void**, void**, int>)&ObjectSequenceItem;
             var callbacks = (IntPtr*)NativeMemory.AllocZeroed(15, (nuint)sizeof(IntPtr));
             callbacks[0] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, byte, PyStringArg*, IntPtr*, int>)&GuessPackage;
             callbacks[1] = (IntPtr)(delegate* unmanaged<IntPtr, int*, IntPtr*, int>)&GetResolution;
@@ -105,10 +114,22 @@ public static unsafe class PyHost
             {
                 Value = value,
                 Refs = 1,
-                Text = value is string s ? Marshal.StringToHGlobalUni(s) : IntPtr.Zero,
+                Text = value switch
+                {
+                    string s => Marshal.StringToHGlobalUni(s),
+                    byte[] b => Copy(b),
+                    _ => IntPtr.Zero,
+                },
             };
             return id;
         }
+    }
+
+    private static IntPtr Copy(byte[] data)
+    {
+        IntPtr copy = Marshal.AllocHGlobal(Math.Max(1, data.Length));
+        Marshal.Copy(data, 0, copy, data.Length);
+        return copy;
     }
 
     public static object Get(IntPtr obj)
@@ -193,9 +214,24 @@ public static unsafe class PyHost
         }
     }
 
-    /// <summary>A variant of a host object: its kind follows from what it is.</summary>
+    /// <summary>The argument struct of a host bytes object, valid while it lives.</summary>
+    public static PyBytesArg BytesArg(IntPtr bytes)
+    {
+        lock (mLock)
+        {
+            var o = mObjects[bytes];
+            return new PyBytesArg { Data = o.Text, Length = ((byte[])o.Value).Length };
+        }
+    }
+
+    /// <summary>A variant of a host object: its kind follows from what it is; a proxy gives its .NET handle.</summary>
     public static VariantArg Var(IntPtr obj)
     {
+        if (Get(obj) is NetRef net)
+        {
+            return Handle(net.Handle);
+        }
+
         int kind = Get(obj) switch
         {
             string => 5,
@@ -327,6 +363,27 @@ public static unsafe class PyHost
         {
             IntPtr i = ItemAt(obj, index);
             *argOut = StringArg(i);
+            lock (mLock) { mObjects[i].Refs++; }
+            *item = (void*)i;
+            return 0;
+        }
+        catch (Exception e) { Raise(e); return -1; }
+    }
+
+    [UnmanagedCallersOnly]
+    private static int ObjectListItem(IntPtr obj, int index, void** argOut)
+    {
+        try { *argOut = (void*)((NetRef)Get(ItemAt(obj, index))).Handle; return 0; }
+        catch (Exception e) { Raise(e); return -1; }
+    }
+
+    [UnmanagedCallersOnly]
+    private static int ObjectSequenceItem(IntPtr obj, int index, void** item, void** argOut)
+    {
+        try
+        {
+            IntPtr i = ItemAt(obj, index);
+            *argOut = (void*)((NetRef)Get(i)).Handle;
             lock (mLock) { mObjects[i].Refs++; }
             *item = (void*)i;
             return 0;

@@ -93,7 +93,7 @@ namespace Aspose.WrpGen.Generic
     }
 
     /// <summary>
-    /// Item access for Python lists, through callback slot 0 in the host table.
+    /// Item access for Python lists, through callback slot 4 in the host table.
     /// </summary>
     internal static class PyApiList_ADEB6094
     {
@@ -102,7 +102,7 @@ namespace Aspose.WrpGen.Generic
         /// calls from racing.
         /// </summary>
         private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
-        private const int mTypePyApiOffset = 0;
+        private const int mTypePyApiOffset = 4;
         private const int GetItemOffset = 0;
 
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
@@ -127,12 +127,12 @@ namespace Aspose.WrpGen.Generic
     }
 
     /// <summary>
-    /// Item access for generic Python sequences, through callback slot 3.
+    /// Item access for generic Python sequences, through callback slot 5.
     /// </summary>
     internal static class PyApiSeq_ADEB6094
     {
         private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
-        private const int mTypePyApiOffset = 3;
+        private const int mTypePyApiOffset = 5;
         private const int GetItemOffset = 0;
 
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
