@@ -342,31 +342,26 @@ public static unsafe class PyHost
         catch (Exception e) { Raise(e); return -1; }
     }
 
+    /// <summary>The item at index, with a new reference to it in *item that the caller releases.</summary>
+    private static IntPtr NewItemRef(IntPtr obj, int index, void** item)
+    {
+        IntPtr i = ItemAt(obj, index);
+        lock (mLock) { mObjects[i].Refs++; }
+        *item = (void*)i;
+        return i;
+    }
+
     [UnmanagedCallersOnly]
     private static int CharSequenceItem(IntPtr obj, int index, void** item, ushort* argOut)
     {
-        try
-        {
-            IntPtr i = ItemAt(obj, index);
-            *argOut = ((string)Get(i))[0];
-            lock (mLock) { mObjects[i].Refs++; }
-            *item = (void*)i;
-            return 0;
-        }
+        try { *argOut = ((string)Get(NewItemRef(obj, index, item)))[0]; return 0; }
         catch (Exception e) { Raise(e); return -1; }
     }
 
     [UnmanagedCallersOnly]
     private static int StringSequenceItem(IntPtr obj, int index, void** item, PyStringArg* argOut)
     {
-        try
-        {
-            IntPtr i = ItemAt(obj, index);
-            *argOut = StringArg(i);
-            lock (mLock) { mObjects[i].Refs++; }
-            *item = (void*)i;
-            return 0;
-        }
+        try { *argOut = StringArg(NewItemRef(obj, index, item)); return 0; }
         catch (Exception e) { Raise(e); return -1; }
     }
 
@@ -380,14 +375,7 @@ public static unsafe class PyHost
     [UnmanagedCallersOnly]
     private static int ObjectSequenceItem(IntPtr obj, int index, void** item, void** argOut)
     {
-        try
-        {
-            IntPtr i = ItemAt(obj, index);
-            *argOut = (void*)((NetRef)Get(i)).Handle;
-            lock (mLock) { mObjects[i].Refs++; }
-            *item = (void*)i;
-            return 0;
-        }
+        try { *argOut = (void*)((NetRef)Get(NewItemRef(obj, index, item))).Handle; return 0; }
         catch (Exception e) { Raise(e); return -1; }
     }
 
