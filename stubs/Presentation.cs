@@ -1,6 +1,8 @@
 // Stand-in for the wrapped TeX library (not the real one): the devices write the plain engine's
 // pages (lines of text on US-letter pages) as a minimal valid PDF, an XPS package, SVG, or raster
-// images through SixLabors.ImageSharp 2.1.13. Sizes and page counts come from the pages.
+// images through SixLabors.ImageSharp 2.1.13. Sizes and page counts come from the pages. Where no
+// font is at hand (XPS, images) a line of text is drawn as a bar of its width; PDF encryption
+// details are kept but not applied.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
