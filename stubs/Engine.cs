@@ -99,7 +99,7 @@ namespace Aspose.TeX
         }
 
         public TeXJob(string path, Device device, TeXOptions options)
-            : this(o => (Path.GetFileNameWithoutExtension(path), Engine.Read(o, path) ?? throw new FileNotFoundException($"I can't find file `{path}'.")), device, options)
+            : this(FromFile(path), device, options)
         {
         }
 
@@ -121,8 +121,12 @@ namespace Aspose.TeX
         /// <summary>Reads the input in ini mode and writes its definitions as a format file.</summary>
         public static void CreateFormat(string path, TeXOptions options)
         {
-            new Engine(options).Run(o => (Path.GetFileNameWithoutExtension(path), Engine.Read(o, path) ?? throw new FileNotFoundException($"I can't find file `{path}'.")), null);
+            new Engine(options).Run(FromFile(path), null);
         }
+
+        /// <summary>The main input read from a file: the job name and the text.</summary>
+        private static Func<TeXOptions, (string, string)> FromFile(string path)
+            => o => (Path.GetFileNameWithoutExtension(path), Engine.Read(o, path));
     }
 
     /// <summary>A page of the plain engine: lines of text, top to bottom.</summary>
@@ -149,16 +153,13 @@ namespace Aspose.TeX
             mOptions = options;
         }
 
+        /// <summary>Reads a file through the input directories, trying ".tex" where the name has no extension.</summary>
         internal static string Read(TeXOptions options, string name)
         {
             var file = options.InputWorkingDirectory.GetFile(name, true)
                 ?? (Path.HasExtension(name) ? null : options.InputWorkingDirectory.GetFile(name + ".tex", true))
-                ?? options.RequiredInputDirectory?.GetFile(name, true);
-            if (file == null)
-            {
-                return null;
-            }
-
+                ?? options.RequiredInputDirectory?.GetFile(name, true)
+                ?? throw new FileNotFoundException($"I can't find file `{name}'.");
             using (var reader = new StreamReader(file.Stream))
             {
                 return reader.ReadToEnd();
@@ -250,7 +251,7 @@ namespace Aspose.TeX
                 {
                     string name = m.Groups["in"].Value;
                     Print($"({name})");
-                    Typeset(Read(mOptions, name) ?? throw new FileNotFoundException($"I can't find file `{name}'."));
+                    Typeset(Read(mOptions, name));
                 }
                 else if (m.Groups["skip"].Success)
                 {
