@@ -72,10 +72,10 @@ namespace Aspose.TeX.Features
     {
         private const float CharWidth = 5, LineHeight = 12;
 
-        /// <summary>The visible lines of TeX text: control words go, their arguments stay.</summary>
+        /// <summary>The visible lines of TeX text: control words go, their arguments stay, \\ breaks a line.</summary>
         internal static string[] Lines(string text)
         {
-            string visible = Regex.Replace(text, @"%[^\n]*|\\begin\{[^}]*\}(\{[^}]*\})*|\\end\{[^}]*\}|\\[A-Za-z]+\s*|[{}$^_&]", "");
+            string visible = Regex.Replace(text, @"(\\\\)|%[^\n]*|\\begin\{[^}]*\}(?:\{[^}]*\})*|\\end\{[^}]*\}|\\[A-Za-z]+\s*|[{}$^_&]", "$1");
             var lines = visible.Split(new[] { "\\\\", "\n" }, StringSplitOptions.None).Select(l => l.Trim()).Where(l => l.Length > 0).ToArray();
             return lines.Length > 0 ? lines : new[] { "" };
         }

@@ -449,11 +449,15 @@ namespace Aspose.TeX.Presentation.Image
         /// <summary>The page images, or null before anything has been rendered.</summary>
         public byte[][] Result { get; private set; }
 
-        internal override string Extension => ".png";
+        /// <summary>The extension of the last save options rendered with, PNG before that.</summary>
+        internal override string Extension => mExtension;
+
+        private string mExtension = ".png";
 
         private protected override void Write(IReadOnlyList<Page> pages, TeXOptions options, string jobName)
         {
             var save = (options.SaveOptions as ImageSaveOptions) ?? new PngSaveOptions();
+            mExtension = save.Extension;
             float scale = save.Resolution / 72;
             Result = new byte[pages.Count][];
             for (int i = 0; i < pages.Count; i++)

@@ -76,7 +76,7 @@ public unsafe class FeaturesTests : HostTest
     [Fact]
     public void FigureToPngAndSvg()
     {
-        var figure = Arg("\\begin{tabular}{c}\nfirst row \\\\ second row\n\\end{tabular}");
+        var figure = Arg("\\begin{tabular}{c}\nfirst row\\\\second row\n\\end{tabular}");
         var (output, png) = NewStream();
         var outArg = PyHost.Handle(output);
         IntPtr pngOptions = WrpCs_PngFigur_B0C12F2A.ctor_000_PngFigureRendererOptions();
@@ -91,7 +91,7 @@ public unsafe class FeaturesTests : HostTest
         IntPtr svgOptions = WrpCs_SvgFigur_5B9D20C9.ctor_000_SvgFigureRendererOptions();
         SizeF svgSize = SizeOf(WrpCs_FigureRe_B2C61337.call_000_Render(WrpCs_SvgFigur_1B2A84D6.ctor_000_SvgFigureRenderer(), &figure, &svgArg, svgOptions));
         var doc = XDocument.Parse(System.Text.Encoding.UTF8.GetString(svg.ToArray()));
-        Assert.Equal(2, doc.Root.Elements(XName.Get("text", "http://www.w3.org/2000/svg")).Count());
+        Assert.Equal(new[] { "first row", "second row" }, doc.Root.Elements(XName.Get("text", "http://www.w3.org/2000/svg")).Select(t => t.Value));
         Assert.Equal($"{svgSize.Height}pt", doc.Root.Attribute("height").Value);
         AssertNoError();
     }

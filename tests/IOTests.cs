@@ -3,6 +3,7 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Text;
+using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using WrpNs_Aspose.WrpNs_TeX.WrpNs_IO;
 using Xunit;
@@ -22,6 +23,22 @@ public unsafe class IOTests : HostTest
         return new StreamReader(stream).ReadToEnd();
     }
 
+    /// <summary>The names in a string[] handle, read as the host reads them.</summary>
+    private static string[] Names(IntPtr names)
+    {
+        var res = new string[SiApiArray_CBE911FC.SqLength(names)];
+        for (int i = 0; i < res.Length; i++)
+        {
+            void* item;
+            Assert.Equal(0, SiApiArray_CBE911FC.SqGetItem(names, i, &item));
+            res[i] = (string)PyHost.Take((IntPtr)item);
+        }
+
+        void* none;
+        Assert.Equal(2, SiApiArray_CBE911FC.SqGetItem(names, res.Length, &none));
+        return res;
+    }
+
     [Fact]
     public void FolderListsTeXFilesAndReadsOneBack()
     {
@@ -35,7 +52,7 @@ public unsafe class IOTests : HostTest
 
         var ext = Arg(".tex");
         IntPtr names = WrpCs_InputFil_CBDF7B74.call_000_GetFileNamesByExtension(dir, &ext, null);
-        Assert.Equal(new[] { "main.tex", "parts/chapter.tex" }, ((string[])PyHost.Target(names)).OrderBy(n => n));
+        Assert.Equal(new[] { "main.tex", "parts/chapter.tex" }, Names(names).OrderBy(n => n));
 
         var name = Arg("chapter.tex");
         IntPtr file = WrpCs_InputWor_63CF9C66.call_001_GetFile(dir, &name, true);
@@ -62,7 +79,7 @@ public unsafe class IOTests : HostTest
         IntPtr dir = WrpCs_InputZip_89E465A1.ctor_000_InputZipDirectory(&stream, &basePath);
 
         var ext = Arg(".tex");
-        Assert.Equal(new[] { "main.tex" }, (string[])PyHost.Target(WrpCs_InputZip_C375AEE8.call_000_GetFileNamesByExtension(dir, &ext, null)));
+        Assert.Equal(new[] { "main.tex" }, Names(WrpCs_InputZip_C375AEE8.call_000_GetFileNamesByExtension(dir, &ext, null)));
         var name = Arg("main.tex");
         Assert.Equal("Hello", ReadStream(WrpCs_InputZip_89E465A1.call_000_GetFile(dir, &name, false)));
         AssertNoError();

@@ -119,4 +119,23 @@ public unsafe class PluginTests : HostTest
         Assert.Equal("System.NotSupportedException", PyHost.TakeError()?.Type);
         PyHost.DecRef(host);
     }
+
+    [Fact]
+    public void HostDataSourceIsFoundAndRemovedBySameObject()
+    {
+        var source = new PyHost.PyObject();
+        source.Attrs["DataType"] = 0;
+        IntPtr host = PyHost.NewRef(source);
+        var hostArg = PyHost.Var(host);
+        PyCollectionArg inputs;
+        WrpCs_FigureRe_CD4D44C5.get_InputDataCollection(WrpCs_SvgFigur_C777EFF9.ctor_000_SvgFigureRendererPluginOptions(), &inputs);
+        IntPtr list = inputs.Value.Value;
+        SiApiList_F72F0F4D.Add(list, &hostArg);
+
+        Assert.Equal(0, SiApiList_F72F0F4D.IndexBy(list, 0, 0, 0, 0, &hostArg));
+        Assert.Equal(1, SiApiList_F72F0F4D.Remove(list, &hostArg));
+        Assert.Equal(0, SiApiList_F72F0F4D.SqLength(list));
+        AssertNoError();
+        PyHost.DecRef(host);
+    }
 }

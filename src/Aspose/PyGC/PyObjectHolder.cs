@@ -11,6 +11,11 @@ namespace Aspose.PyGC
     {
         public IntPtr PyObjId { get; internal set; }
 
+        /// <summary>Two holders of the same host object are one object.</summary>
+        public override bool Equals(object obj) => obj is PyObjectHolder other && other.PyObjId == PyObjId;
+
+        public override int GetHashCode() => PyObjId.GetHashCode();
+
         ~PyObjectHolder()
         {
             Aspose.WrpGen.Interop.ExchangeHost.PyXdecRef(PyObjId);

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 namespace Aspose.WrpGen.Generic
 {
@@ -7,6 +8,56 @@ namespace Aspose.WrpGen.Generic
     /// </summary>
     public static class SiApiArray_CBE911FC
     {
+        /// <summary>
+        /// Returns the element count, or -1 when an error was raised.
+        /// </summary>
+        public static int SqLength(IntPtr listPtr)
+        {
+            try
+            {
+                var hArr = GCHandle.FromIntPtr(listPtr);
+                return ((string[])hArr.Target).Length;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Status codes: 0 means a new host string was written, 2 means the index is out of range,
+        /// and 3 means an error was raised. Negative indexes are not wrapped here.
+        /// </summary>
+        public static unsafe int SqGetItem(IntPtr listPtr, int index, void** argOut_0)
+        {
+            try
+            {
+                var hArr = GCHandle.FromIntPtr(listPtr);
+                var dest = (string[])hArr.Target;
+                if (index < 0 || index >= dest.Length)
+                {
+                    return 2;
+                }
+
+                *argOut_0 = GenericMarshaler.FromString(dest[index], PyExceptionOrigin.PyInterrupt).ToPointer();
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 3;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 3;
+            }
+        }
+
         /// <summary>
         /// The length is read once. A negative length means the scripting side raised an error, and
         /// that error is rethrown.
