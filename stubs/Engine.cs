@@ -205,7 +205,7 @@ namespace Aspose.TeX
                     }
 
                     device.Render(mPages, mOptions, mJobName);
-                    Print($"Output written on {mJobName}{device.Extension} ({mPages.Count} page{(mPages.Count == 1 ? "" : "s")}).");
+                    Print($"Output written on {mJobName}{device.Extension(mOptions)} ({mPages.Count} page{(mPages.Count == 1 ? "" : "s")}).");
                 }
             }
             catch (FileNotFoundException e)

@@ -64,7 +64,8 @@ namespace Aspose.TeX.Presentation
 
         private protected void Bookmark(string name, PointF point) => Bookmarks.Add((name, point, PageCount));
 
-        internal abstract string Extension { get; }
+        /// <summary>The extension of the files written with these options.</summary>
+        internal abstract string Extension(TeXOptions options);
 
         internal void Render(IReadOnlyList<Page> pages, TeXOptions options, string jobName)
         {
@@ -76,7 +77,7 @@ namespace Aspose.TeX.Presentation
 
         /// <summary>The device's own stream, or the job's file in the output directory.</summary>
         private protected Stream Output(TeXOptions options, string jobName)
-            => mStream ?? options.OutputWorkingDirectory.GetOutputFile(jobName + Extension).Stream;
+            => mStream ?? options.OutputWorkingDirectory.GetOutputFile(jobName + Extension(options)).Stream;
 
         private protected void Write(Stream target, byte[] data)
         {
@@ -135,7 +136,7 @@ namespace Aspose.TeX.Presentation.Pdf
         {
         }
 
-        internal override string Extension => ".pdf";
+        internal override string Extension(TeXOptions options) => ".pdf";
 
         public void AddBookmark(string name, PointF point) => Bookmark(name, point);
 
@@ -240,7 +241,7 @@ namespace Aspose.TeX.Presentation.Svg
         {
         }
 
-        internal override string Extension => ".svg";
+        internal override string Extension(TeXOptions options) => ".svg";
 
         public void AddBookmark(string name, PointF point) => Bookmark(name, point);
 
@@ -301,7 +302,7 @@ namespace Aspose.TeX.Presentation.Xps
         {
         }
 
-        internal override string Extension => ".xps";
+        internal override string Extension(TeXOptions options) => ".xps";
 
         public void AddBookmark(string name, PointF point) => Bookmark(name, point);
 
@@ -449,15 +450,13 @@ namespace Aspose.TeX.Presentation.Image
         /// <summary>The page images, or null before anything has been rendered.</summary>
         public byte[][] Result { get; private set; }
 
-        /// <summary>The extension of the last save options rendered with, PNG before that.</summary>
-        internal override string Extension => mExtension;
+        internal override string Extension(TeXOptions options) => Save(options).Extension;
 
-        private string mExtension = ".png";
+        private static ImageSaveOptions Save(TeXOptions options) => (options.SaveOptions as ImageSaveOptions) ?? new PngSaveOptions();
 
         private protected override void Write(IReadOnlyList<Page> pages, TeXOptions options, string jobName)
         {
-            var save = (options.SaveOptions as ImageSaveOptions) ?? new PngSaveOptions();
-            mExtension = save.Extension;
+            var save = Save(options);
             float scale = save.Resolution / 72;
             Result = new byte[pages.Count][];
             for (int i = 0; i < pages.Count; i++)
