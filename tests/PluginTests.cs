@@ -88,6 +88,9 @@ public unsafe class PluginTests : HostTest
         Assert.Equal(2, SiApiList_D614721A.IndexBy(results, 0, 0, 0, 0, &last));
         // list.index(x, 0, -1) searches all but the last item.
         Assert.Equal(-1, SiApiList_D614721A.IndexBy(results, 1, 0, 1, -1, &last));
+        // del results[0:2] leaves the last item alone.
+        SiApiList_D614721A.MpRemoveItems(results, 0, 2, 1);
+        Assert.Equal(0, SiApiList_D614721A.IndexBy(results, 0, 0, 0, 0, &last));
         VariantArg none;
         Assert.Equal(2, SiApiList_D614721A.SqGetItem(results, 3, &none));
         AssertNoError();
@@ -133,7 +136,14 @@ public unsafe class PluginTests : HostTest
         SiApiList_F72F0F4D.Add(list, &hostArg);
 
         Assert.Equal(0, SiApiList_F72F0F4D.IndexBy(list, 0, 0, 0, 0, &hostArg));
+        // list.index(x, 0, -1) leaves out the only item.
+        Assert.Equal(-1, SiApiList_F72F0F4D.IndexBy(list, 1, 0, 1, -1, &hostArg));
         Assert.Equal(1, SiApiList_F72F0F4D.Remove(list, &hostArg));
+        Assert.Equal(0, SiApiList_F72F0F4D.SqLength(list));
+        // del list[0:2] removes both items.
+        SiApiList_F72F0F4D.Add(list, &hostArg);
+        SiApiList_F72F0F4D.Add(list, &hostArg);
+        SiApiList_F72F0F4D.MpRemoveItems(list, 0, 2, 1);
         Assert.Equal(0, SiApiList_F72F0F4D.SqLength(list));
         AssertNoError();
         PyHost.DecRef(host);

@@ -48,6 +48,15 @@ public unsafe class SequenceTests : HostTest
         var arg = PyHost.BytesArg(bytes);
         Assert.Equal(0, SiApiArray_8A028265.SqSetItem(images, 0, &arg));
         Assert.Equal(new byte[] { 1, 2, 3 }, Item(images, 0));
+        // The host's bytes are a new copy, found by content; sorted they come before the PNGs.
+        Assert.Equal(1, SiApiArray_8A028265.SqContains(images, &arg));
+        Assert.Equal(1, SiApiArray_8A028265.CountOf(images, &arg));
+        SiApiArray_8A028265.Sort(images, 1);
+        Assert.Equal(2, SiApiArray_8A028265.IndexBy(images, 0, 0, 0, 0, &arg));
+        // list.index(x, 0, -1) searches all but the last item.
+        Assert.Equal(-1, SiApiArray_8A028265.IndexBy(images, 1, 0, 1, -1, &arg));
+        SiApiArray_8A028265.Sort(images, 0);
+        Assert.Equal(new byte[] { 1, 2, 3 }, Item(images, 0));
         PyHost.DecRef(bytes);
 
         // images[1:3] = other.result, with the two pages of another run.
@@ -60,6 +69,21 @@ public unsafe class SequenceTests : HostTest
         void* none;
         Assert.Equal(2, SiApiArray_8A028265.SqGetItem(images, 3, &none));
         AssertNoError();
+    }
+
+    [Fact]
+    public void BytesArrayIsSearchedAndSortedByContent()
+    {
+        IntPtr array = GenericMarshaler.FromObjInstance(new[] { new byte[] { 2 }, new byte[] { 1, 2 }, new byte[] { 2 } });
+        IntPtr bytes = PyHost.NewRef(new byte[] { 2 });
+        var arg = PyHost.BytesArg(bytes);
+        Assert.Equal(1, SiApiArray_728689B6.SqContains(array, &arg));
+        Assert.Equal(2, SiApiArray_728689B6.CountOf(array, &arg));
+        Assert.Equal(2, SiApiArray_728689B6.IndexBy(array, 1, 1, 0, 0, &arg));
+        SiApiArray_728689B6.Sort(array, 0);
+        Assert.Equal(new[] { new byte[] { 1, 2 }, new byte[] { 2 }, new byte[] { 2 } }, (byte[][])PyHost.Target(array));
+        AssertNoError();
+        PyHost.DecRef(bytes);
     }
 
     private sealed class BytesComparer : System.Collections.Generic.IEqualityComparer<byte[]>

@@ -34,4 +34,17 @@ namespace Aspose.WrpGen.Generic
 
         public int Compare(T x, T y) => mInner.Compare(y, x);
     }
+
+    /// <summary>
+    /// Compares and orders byte arrays by their contents, byte by byte and then by length, the way
+    /// the host compares bytes values.
+    /// </summary>
+    internal sealed class ByteArrayComparer : System.Collections.Generic.IComparer<byte[]>
+    {
+        internal static readonly ByteArrayComparer Default = new ByteArrayComparer();
+
+        public int Compare(byte[] x, byte[] y) => ((ReadOnlySpan<byte>)x).SequenceCompareTo(y);
+
+        public bool Equals(byte[] x, byte[] y) => x == null || y == null ? x == y : ((ReadOnlySpan<byte>)x).SequenceEqual(y);
+    }
 }

@@ -32,8 +32,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Returns 1 when found, 0 when not found, and -1 on error.
-        /// EqualityComparer&lt;byte[]&gt;.Default compares array references, not contents.
+        /// Returns 1 when found, 0 when not found, and -1 on error. Items are compared by content.
         /// </summary>
         public static unsafe int SqContains(IntPtr listPtr, PyBytesArg* arg_0)
         {
@@ -44,7 +43,7 @@ namespace Aspose.WrpGen.Generic
                 var obj = GenericMarshaler.ToBytes(arg_0);
                 for (int i = 0; i < dest.Length; i++)
                 {
-                    if (EqualityComparer<byte[]>.Default.Equals(dest[i], obj))
+                    if (ByteArrayComparer.Default.Equals(dest[i], obj))
                     {
                         return 1;
                     }
@@ -282,7 +281,7 @@ namespace Aspose.WrpGen.Generic
         /// One shared comparer instance for descending sorts. It is built once, when the type is
         /// initialized.
         /// </summary>
-        private static IComparer<byte[]> btp_mHiToLoSort = new ReverseComparer<byte[]>(Comparer<byte[]>.Default);
+        private static IComparer<byte[]> btp_mHiToLoSort = new ReverseComparer<byte[]>(ByteArrayComparer.Default);
 
         public static void Sort(IntPtr listPtr, int reverse)
         {
@@ -299,7 +298,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    Array.Sort(obj);
+                    Array.Sort(obj, ByteArrayComparer.Default);
                     return ;
                 }
             }
@@ -313,7 +312,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Returns the index of the first match in [start, end) using the array's default equality,
+        /// Returns the index of the first match in [start, end), compared by content,
         /// or -1. -1 is also the error code, so the caller has to check the host to tell the two
         /// apart.
         /// </summary>
@@ -351,7 +350,8 @@ namespace Aspose.WrpGen.Generic
                     // An empty or inverted range returns -1 without searching.
                     if (start < end)
                     {
-                        return Array.IndexOf(value, GenericMarshaler.ToBytes(arg_0), start, end - start);
+                        var obj = GenericMarshaler.ToBytes(arg_0);
+                        return Array.FindIndex(value, start, end - start, item => ByteArrayComparer.Default.Equals(item, obj));
                     }
                     else
                     {
@@ -371,7 +371,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Counts elements equal to the argument using reference equality. Returns -1 when an error
+        /// Counts elements equal in content to the argument. Returns -1 when an error
         /// was raised.
         /// </summary>
         public static unsafe int CountOf(IntPtr listPtr, PyBytesArg* arg_0)
@@ -385,7 +385,7 @@ namespace Aspose.WrpGen.Generic
                     int r = 0;
                     for (int i = 0; i < value.Length; i++)
                     {
-                        if (EqualityComparer<byte[]>.Default.Equals(value[i], obj))
+                        if (ByteArrayComparer.Default.Equals(value[i], obj))
                         {
                             r++;
                         }

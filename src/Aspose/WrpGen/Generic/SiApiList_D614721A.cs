@@ -679,7 +679,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Deletes the items of an extended slice. A step of -1 is handled as one contiguous
         /// RemoveRange starting at "start". Other steps remove items one by one, and each removal
-        /// shifts later items left.
+        /// shifts later items left, so a positive step moves one place less.
         /// </summary>
         public static void MpRemoveItems(
  
@@ -709,7 +709,7 @@ namespace Aspose.WrpGen.Generic
                     for (; count < length; count++)
                     {
                         impl.RemoveAt(position);
-                        position += step;
+                        position += step > 0 ? step - 1 : step;
                     }
                 }
             }

@@ -211,7 +211,7 @@ namespace Aspose.WrpGen.Generic
 
 				for (int e = 0; e < list.Length; e++)
 				{
-					if (EqualityComparer<byte[]>.Default.Equals(list[e], value))
+					if (ByteArrayComparer.Default.Equals(list[e], value))
 					{
 						return 1;
 					}
@@ -417,10 +417,10 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Shared comparer that reverses the default order. It is used for sorts in descending
+        /// Shared comparer that reverses the content order. It is used for sorts in descending
         /// order.
         /// </summary>
-        private static IComparer<byte[]> btp_mHiToLoSort = new ReverseComparer<byte[]>(Comparer<byte[]>.Default); 
+        private static IComparer<byte[]> btp_mHiToLoSort = new ReverseComparer<byte[]>(ByteArrayComparer.Default); 
 
         /// <summary>
         /// Only reverse equal to 1 sorts in descending order. Any other value sorts in ascending
@@ -436,7 +436,7 @@ namespace Aspose.WrpGen.Generic
                 Array.Sort<byte[]>(sipList, btp_mHiToLoSort);
 
                 else
-                Array.Sort<byte[]>(sipList);
+                Array.Sort<byte[]>(sipList, ByteArrayComparer.Default);
 
             }
             catch (PyInterruptContextException __wrp_py_pyexception)
@@ -480,7 +480,8 @@ namespace Aspose.WrpGen.Generic
                     end = sipList.Length;
 
                 // An empty or inverted range returns -1 without searching.
-                return start < end ? Array.IndexOf(sipList, GenericMarshaler.ToBytes(iarg_0), start, end - start) : -1;
+                byte[] val = GenericMarshaler.ToBytes(iarg_0);
+                return start < end ? Array.FindIndex(sipList, start, end - start, item => ByteArrayComparer.Default.Equals(item, val)) : -1;
             }
             catch (PyInterruptContextException __wrp_py_pyexception)
             {
@@ -506,7 +507,7 @@ namespace Aspose.WrpGen.Generic
                 int nCount = 0;
                 for (int i = 0; i < sipList.Length; ++i)
                 {
-                    if (EqualityComparer<byte[]>.Default.Equals(sipList[i], val))
+                    if (ByteArrayComparer.Default.Equals(sipList[i], val))
                         ++nCount ;
                 }
 

@@ -591,10 +591,10 @@ namespace Aspose.WrpGen.Generic
                     int nidx = start;
                     for (int i = 0; i < length; ++i)
                     {
-                        // After each removal later items shift down one place, so step must allow
-                        // for that shift.
+                        // After each removal later items shift down one place, so a positive step
+                        // moves one place less.
                         list.RemoveAt(nidx);
-                        nidx += step;
+                        nidx += step > 0 ? step - 1 : step;
                     }
                 }
             }
