@@ -97,10 +97,17 @@ catch (PyInterruptContextException )
 catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
   }
 /// <summary>
-/// This check has no try block, so an exception raised here is not turned into a result code.
+/// Errors are reported to the host, and -1 is returned.
 /// </summary>
 public static int btp_IsAssignable(nint iarg_0) {
- return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.IO.NamedStream ? 1 : 0; 
+try { 
+return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.IO.NamedStream ? 1 : 0; 
+  }
+catch (PyInterruptContextException ) 
+  {
+    return -1; 
+    }
+catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
   }
 /// <summary>
 /// The direct cast throws on a wrong type; that exception is reported and 0 is returned.

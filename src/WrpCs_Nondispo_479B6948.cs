@@ -83,10 +83,17 @@ catch (PyInterruptContextException )
 catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
   }
 /// <summary>
-/// No try block here, so exceptions from the conversion propagate to the caller.
+/// Errors are reported to the host, and -1 is returned.
 /// </summary>
 public static int btp_IsAssignable(nint iarg_0) {
- return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.IO.NondisposableMemoryStream ? 1 : 0; 
+try { 
+return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.IO.NondisposableMemoryStream ? 1 : 0; 
+  }
+catch (PyInterruptContextException ) 
+  {
+    return -1; 
+    }
+catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
   }
 public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1) {
 try { 

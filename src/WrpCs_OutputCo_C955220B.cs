@@ -79,10 +79,17 @@ catch (PyInterruptContextException )
 catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
   }
 /// <summary>
-/// Unguarded by try, so a conversion failure throws to the caller.
+/// Errors are reported to the host, and -1 is returned.
 /// </summary>
 public static int btp_IsAssignable(nint iarg_0) {
- return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.IO.OutputConsoleTerminal ? 1 : 0; 
+try { 
+return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.IO.OutputConsoleTerminal ? 1 : 0; 
+  }
+catch (PyInterruptContextException ) 
+  {
+    return -1; 
+    }
+catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
   }
 /// <summary>
 /// Uses a hard cast, so a wrong type is reported and returns 0.

@@ -79,10 +79,17 @@ catch (PyInterruptContextException )
 catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
   }
 /// <summary>
-/// No exception handling, unlike the other entries in this class.
+/// Errors are reported to the host, and -1 is returned.
 /// </summary>
 public static int btp_IsAssignable(nint iarg_0) {
- return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.IO.OutputFileTerminal ? 1 : 0; 
+try { 
+return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.IO.OutputFileTerminal ? 1 : 0; 
+  }
+catch (PyInterruptContextException ) 
+  {
+    return -1; 
+    }
+catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
   }
 /// <summary>
 /// The hard cast throws on a wrong type, which leads to a report and a return of 0.

@@ -80,10 +80,17 @@ catch (PyInterruptContextException )
 catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
   }
 /// <summary>
-/// Has no try block, so exceptions reach the caller directly.
+/// Errors are reported to the host, and -1 is returned.
 /// </summary>
 public static int btp_IsAssignable(nint iarg_0) {
- return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.IO.OutputFileSystemDirectory ? 1 : 0; 
+try { 
+return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.IO.OutputFileSystemDirectory ? 1 : 0; 
+  }
+catch (PyInterruptContextException ) 
+  {
+    return -1; 
+    }
+catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
   }
 /// <summary>
 /// A direct cast is used; a wrong type is reported and 0 is returned.

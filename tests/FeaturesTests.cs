@@ -127,6 +127,8 @@ public unsafe class FeaturesTests : HostTest
         Assert.Equal(new[] { ("includegraphics", false) }, asked);
         Assert.StartsWith("\\documentclass{article}\n\\usepackage{graphicx}\n\\begin{document}", File.ReadAllText(Path.Combine(folder, "fixed", "fig.tex")));
         AssertNoError();
+        Assert.Equal(-1, WrpCs_LaTeXRep_483D6509.btp_IsAssignable(IntPtr.Zero));
+        Assert.Equal("System.ArgumentNullException", PyHost.TakeError()?.Type);
         PyHost.DecRef(host);
     }
 

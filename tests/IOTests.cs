@@ -58,6 +58,13 @@ public unsafe class IOTests : HostTest
         IntPtr file = WrpCs_InputWor_63CF9C66.call_001_GetFile(dir, &name, true);
         Assert.Equal("Chapter one.", ReadStream(file));
         AssertNoError();
+
+        // A null handle asked about its type is reported, not thrown at the host.
+        Assert.Equal(-1, WrpCs_Terminal_3678E462.btp_IsAssignable(IntPtr.Zero));
+        Assert.Equal("System.ArgumentNullException", PyHost.TakeError()?.Type);
+        VariantArg none = default;
+        Assert.Equal(-1, WrpCs_IFileCol_89CC5FFB.btp_IsAssignable(&none));
+        Assert.Equal("System.ArgumentNullException", PyHost.TakeError()?.Type);
     }
 
     [Fact]

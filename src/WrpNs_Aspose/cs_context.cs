@@ -139,13 +139,14 @@ try {
 }
 
 /// <summary>
-/// There is no try block here, so any exception from ToNotNullInstance, including one for a null
-/// handle, propagates straight to the caller instead of being reported to the host.
+/// Errors are reported to the host, and -1 is returned.
 /// </summary>
 public static int btp_IsAssignable(
   nint arg_0
 ) {
+try {
   return ToNotNullInstance(arg_0) is global::Aspose.TeX.Plugins.FigureRendererPluginResult  ? 1 : 0;
+} catch(Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; } catch(System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); return -1; }
 }
 
 /// <summary>
@@ -226,7 +227,9 @@ try {
 public static int btp_IsAssignable(
   nint arg_0
 ) {
+try {
   return ToNotNullInstance(arg_0) is global::Aspose.TeX.Plugins.FigureRendererPlugin  ? 1 : 0;
+} catch(Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; } catch(System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); return -1; }
 }
 
 public static unsafe int btp_ReInterpretObj(
@@ -320,7 +323,9 @@ try {
 public static int btp_IsAssignable(
   nint arg_0
 ) {
+try {
   return ToNotNullInstance(arg_0) is global::Aspose.TeX.Plugins.FigureRendererPluginOptions  ? 1 : 0;
+} catch(Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; } catch(System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); return -1; }
 }
 
 public static unsafe int btp_ReInterpretObj(
@@ -383,12 +388,14 @@ try {
 }
 
 /// <summary>
-/// As with the other IsAssignable methods, there is no exception guard here.
+/// Errors are reported to the host, and -1 is returned.
 /// </summary>
 public static unsafe int btp_IsAssignable(
   Aspose.WrpGen.Interop.VariantArg* arg_0
 ) {
+try {
   return ToVarNotNullInstance(arg_0) is global::Aspose.TeX.Plugins.IDataSource  ? 1 : 0;
+} catch(Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; } catch(System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); return -1; }
 }
 
 public static unsafe int btp_TypeOf(
@@ -491,7 +498,9 @@ try {
 public static unsafe int btp_IsAssignable(
   Aspose.WrpGen.Interop.VariantArg* arg_0
 ) {
+try {
   return ToVarNotNullInstance(arg_0) is global::Aspose.TeX.Plugins.IOperationResult  ? 1 : 0;
+} catch(Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; } catch(System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); return -1; }
 }
 
 public static unsafe int btp_TypeOf(
@@ -534,7 +543,9 @@ try {
 public static unsafe int btp_IsAssignable(
   Aspose.WrpGen.Interop.VariantArg* arg_0
 ) {
+try {
   return ToVarNotNullInstance(arg_0) is global::Aspose.TeX.Plugins.IPluginOptions  ? 1 : 0;
+} catch(Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; } catch(System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); return -1; }
 }
 
 public static unsafe int btp_TypeOf(

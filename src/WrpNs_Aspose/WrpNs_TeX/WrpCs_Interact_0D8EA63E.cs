@@ -35,9 +35,12 @@ namespace WrpNs_Aspose.WrpNs_TeX
       catch (Exception e) { ExchangeHost.ReportException(e); return -1; };
     }
     public static int btp_IsAssignable(nint arg_0){
-      // This call is outside any try, so an exception from ToNotNullInstance reaches the native
-      // caller unreported.
-      return GenericMarshaler.ToNotNullInstance(arg_0) is Interaction ? 1 : 0;
+      try
+      {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is Interaction ? 1 : 0;
+      }
+      catch (PyInterruptContextException e) { return -1; }
+      catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
     }
     public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)
     {

@@ -72,8 +72,12 @@ namespace WrpNs_Aspose.WrpNs_TeX
     }
     public static int btp_IsAssignable(nint arg_0)
     {
-      // Not wrapped in try; failures are not sent to ExchangeHost.
-      return GenericMarshaler.ToNotNullInstance(arg_0) is TeXConfig ? 1 : 0;
+      try
+      {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is TeXConfig ? 1 : 0;
+      }
+      catch (PyInterruptContextException e) { return -1; }
+      catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
     }
     public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
     {

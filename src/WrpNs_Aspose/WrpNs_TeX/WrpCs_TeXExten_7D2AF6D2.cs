@@ -77,7 +77,12 @@ namespace WrpNs_Aspose.WrpNs_TeX
 
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.TeXExtension ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.TeXExtension ? 1 : 0;
+            }
+            catch (PyInterruptContextException e) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
 
         /// <summary>

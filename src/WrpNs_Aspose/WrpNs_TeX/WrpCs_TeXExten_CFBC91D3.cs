@@ -47,8 +47,12 @@ namespace WrpNs_Aspose.WrpNs_TeX
     }
     public static int btp_IsAssignable(nint arg_0)
     {
-      // No try here, so an exception is not reported to the host.
-      return GenericMarshaler.ToNotNullInstance(arg_0) is TeXExtension ? 1 : 0;
+      try
+      {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is TeXExtension ? 1 : 0;
+      }
+      catch (PyInterruptContextException e) { return -1; }
+      catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
     }
     public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
     {

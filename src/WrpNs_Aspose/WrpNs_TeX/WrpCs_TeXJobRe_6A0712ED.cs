@@ -72,7 +72,18 @@ catch(Exception ex)
 
 public static int btp_IsAssignable(IntPtr iarg_0)
 {
+try {
   return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.TeX.TeXJobResult ? 1 : 0;
+}
+catch(PyInterruptContextException)
+{
+  return -1;
+}
+catch(Exception ex)
+{
+  ExchangeHost.ReportException(ex);
+  return -1;
+}
 }
 
 /// <summary>

@@ -195,9 +195,21 @@ namespace WrpNs_Aspose.WrpNs_TeX
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // Not wrapped in try/catch, so any exception thrown by ToNotNullInstance crosses the
-            // native boundary unhandled.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.TeX.TeXJob ? 1 : 0;
+            try
+            {
+                // Not wrapped in try/catch, so any exception thrown by ToNotNullInstance crosses the
+                // native boundary unhandled.
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.TeX.TeXJob ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception origEx)
+            {
+                ExchangeHost.ReportException(origEx);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -664,12 +664,23 @@ namespace WrpNs_Aspose.WrpNs_TeX
         }
 
         /// <summary>
-        /// Not wrapped in try/catch, so any exception thrown by ToNotNullInstance crosses the
-        /// native boundary unhandled.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.TeX.TeXOptions ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.TeX.TeXOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception origEx)
+            {
+                ExchangeHost.ReportException(origEx);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -461,11 +461,23 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// There is no exception guard here, so errors propagate.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is byte[][] ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is byte[][] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

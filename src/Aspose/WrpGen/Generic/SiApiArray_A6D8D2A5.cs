@@ -90,11 +90,23 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Returns 1 only for a non-null char[] and 0 otherwise. There is no exception guard.
+        /// Returns 1 for a char[], 0 for another object, and -1 when an error was reported.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is char[] ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is char[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
     }
 }

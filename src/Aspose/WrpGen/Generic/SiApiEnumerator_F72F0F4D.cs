@@ -134,9 +134,19 @@ namespace Aspose.WrpGen.Generic
                VariantArg * iarg_0
         )
         {
-             // This has no try/catch, so an exception from the conversion is not reported to the
-             // host.
-             return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<global::Aspose.TeX.Plugins.IDataSource> ? 1 : 0;
+            try
+            {     
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<global::Aspose.TeX.Plugins.IDataSource> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -12,7 +12,19 @@ namespace Aspose.WrpGen.Generic
     {
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is System.Collections.Generic.List<Aspose.TeX.Presentation.GlyphData> ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is System.Collections.Generic.List<Aspose.TeX.Presentation.GlyphData> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

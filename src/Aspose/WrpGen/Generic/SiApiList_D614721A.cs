@@ -956,14 +956,26 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// This has no try/catch, so a conversion failure is not reported to the host.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(       
     
                IntPtr iarg_0
         )
         {
-             return GenericMarshaler.ToNotNullInstance(iarg_0) is List<global::Aspose.TeX.Plugins.IOperationResult> ? 1 : 0;
+            try
+            {     
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is List<global::Aspose.TeX.Plugins.IOperationResult> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

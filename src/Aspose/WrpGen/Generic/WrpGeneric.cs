@@ -591,7 +591,19 @@ namespace Aspose.WrpGen.Generic
 
 		public static Int32 btp_IsAssignable(nint iarg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is byte[][] ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is byte[][] ? 1 : 0;
+			}
+			catch (PyInterruptContextException __wrp_py_pyexception)
+            {
+                return -1;
+			}
+			catch (Exception __wrp_py_exception)
+			{
+				ExchangeHost.ReportException(__wrp_py_exception);
+				return -1;
+			}
 		}
 
 		/// <summary>

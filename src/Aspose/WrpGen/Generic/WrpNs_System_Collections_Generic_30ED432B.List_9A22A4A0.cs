@@ -780,12 +780,24 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// No try block here, so a conversion failure passes straight to the caller.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return obj is List<Aspose.TeX.Plugins.IDataSource> ? 1 : 0;
+            try
+            {
+                var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return obj is List<Aspose.TeX.Plugins.IDataSource> ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -9,8 +9,20 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            var uarg_0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-            return uarg_0 is System.Drawing.Color ? 1 : 0;
+            try
+            {
+                var uarg_0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                return uarg_0 is System.Drawing.Color ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         internal static IntPtr FromInstance(System.Drawing.Color arg, PyExceptionOrigin origin)

@@ -11,8 +11,20 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            var uarg_0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-            return uarg_0 is System.Drawing.PointF ? 1 : 0;
+            try
+            {
+                var uarg_0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                return uarg_0 is System.Drawing.PointF ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
     }
 }

@@ -124,8 +124,18 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_CommandLine
         // static IsAssignable Base64Exec, value: IntPtr
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // Exceptions from unwrapping are not caught.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Base64Exec ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Base64Exec ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
         }
 
         // static ReInterpretObj Base64Exec, value: IntPtr, result: IntPtr

@@ -104,8 +104,19 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_CommandLine
         // static IsAssignable Executable, value: IntPtr
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // The check is true for any subclass of Executable. Exceptions here are not caught.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Executable ? 1 : 0;
+            try {
+                // The check is true for any subclass of Executable.
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Executable ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
         }
 
         // static ReInterpretObj Executable, value: IntPtr, result: IntPtr

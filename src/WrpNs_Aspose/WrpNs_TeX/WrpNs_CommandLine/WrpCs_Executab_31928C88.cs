@@ -96,8 +96,14 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_CommandLine
         ///<summary>API for Python: extension_protocol.BtpIsAssignable</summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // Not wrapped in try, so conversion errors are not reported or caught here.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.TeX.CommandLine.ExecutablesList ? 1:0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.TeX.CommandLine.ExecutablesList ? 1:0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception ___ex) {
+                ExchangeHost.ReportException(___ex);
+                return -1;
+            }
         }
 
         ///<summary>API for Python: extension_protocol.BtpReInterpretObj</summary>

@@ -117,12 +117,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_CommandLine
         }
 
         /// <summary>
-        /// Returns 1 or 0 with no try/catch, so an exception from ToNotNullInstance is not reported
-        /// here.
+        /// Returns 1 or 0, or -1 when an exception from ToNotNullInstance was reported.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.TeX.CommandLine.Executable ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.TeX.CommandLine.Executable ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -93,12 +93,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_CommandLine
         }
 
         /// <summary>
-        /// There is no exception guard, so a failure while resolving the handle propagates to the
-        /// caller.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.TeX.CommandLine.Write18Exception ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.TeX.CommandLine.Write18Exception ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -119,12 +119,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_CommandLine
         }
 
         /// <summary>
-        /// Returns 1 or 0 only. It has no try block, so an exception from ToNotNullInstance is not
-        /// caught here.
+        /// Returns 1 or 0, or -1 when an exception from ToNotNullInstance was reported.
         /// </summary>
         public static Int32 btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.TeX.CommandLine.ExecutablesList ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.TeX.CommandLine.ExecutablesList ? 1 : 0;
+            }
+            catch (PyInterruptContextException __wrp_py_pyexception)
+            {
+                return -1;
+            }
+            catch (Exception __wrp_py_exception)
+            {
+                ExchangeHost.ReportException(__wrp_py_exception);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -264,11 +275,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_CommandLine
         }
 
         /// <summary>
-        /// Has no try block, so any exception from the marshaler reaches the caller.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static Int32 btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.TeX.CommandLine.Write18Exception ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.TeX.CommandLine.Write18Exception ? 1 : 0;
+            }
+            catch (PyInterruptContextException __wrp_py_pyexception)
+            {
+                return -1;
+            }
+            catch (Exception __wrp_py_exception)
+            {
+                ExchangeHost.ReportException(__wrp_py_exception);
+                return -1;
+            }
         }
 
         /// <summary>

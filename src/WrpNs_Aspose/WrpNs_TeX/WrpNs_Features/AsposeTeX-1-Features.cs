@@ -3,7 +3,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
     /// <summary>
     /// Exposes FigureRenderer to the host through flat static entry points. Every entry point turns
     /// exceptions into a report and a default result, so no managed exception reaches the native
-    /// caller, except in btp_IsAssignable.
+    /// caller.
     /// </summary>
     public static class WrpCs_FigureRe_59AE1649
     {
@@ -103,12 +103,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
             }
         }
         /// <summary>
-        /// There is no try/catch here, so an exception from ToNotNullInstance is not reported and
-        /// goes straight to the native caller.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public unsafe static int btp_IsAssignable(nint arg_0)
         {
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.TeX.Features.FigureRenderer ? 1 : 0;
+            try
+            {
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.TeX.Features.FigureRenderer ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// Uses a hard cast, so a wrong type throws and is reported. The result is 1 on success and
@@ -526,12 +537,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
             }
         }
         /// <summary>
-        /// There is no exception handling here, so a failure from ToNotNullInstance is not reported
-        /// and reaches the native caller.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public unsafe static int btp_IsAssignable(nint arg_0)
         {
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.TeX.Features.FigureRendererOptions ? 1 : 0;
+            try
+            {
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.TeX.Features.FigureRendererOptions ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// The hard cast makes a type mismatch an error that is reported, and 0 then means failure.
@@ -667,12 +689,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
             }
         }
         /// <summary>
-        /// This has no try/catch, so an exception from ToVarNotNullInstance goes straight to the
-        /// native caller.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public unsafe static int btp_IsAssignable(global::Aspose.WrpGen.Interop.VariantArg* arg_0)
         {
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.TeX.Features.IGuessPackageCallback ? 1 : 0;
+            try
+            {
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.TeX.Features.IGuessPackageCallback ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// Returns a handle to the interface's Type object.
@@ -802,12 +835,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
             }
         }
         /// <summary>
-        /// This has no exception handling, so a failure in ToVarNotNullInstance reaches the native
-        /// caller.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public unsafe static int btp_IsAssignable(global::Aspose.WrpGen.Interop.VariantArg* arg_0)
         {
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.TeX.Features.IRasterRendererOptions ? 1 : 0;
+            try
+            {
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.TeX.Features.IRasterRendererOptions ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// Returns a handle to the Type object of the interface.
@@ -945,12 +989,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
             }
         }
         /// <summary>
-        /// There is no try/catch, so exceptions from ToNotNullInstance reach the native caller
-        /// without being reported.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public unsafe static int btp_IsAssignable(nint arg_0)
         {
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.TeX.Features.LaTeXRepairer ? 1 : 0;
+            try
+            {
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.TeX.Features.LaTeXRepairer ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// The hard cast makes a wrong type a reported error, so 0 means failure here rather than

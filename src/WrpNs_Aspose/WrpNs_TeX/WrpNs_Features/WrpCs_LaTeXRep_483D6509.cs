@@ -262,9 +262,19 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       [return: M (E.Bool)]
       public static int btp_IsAssignable ([M (E.SysInt)] IntPtr arg_0)
       {
-         // There is no try block here, so an exception from ToNotNullInstance is not caught or
-         // reported by this method.
-         return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.TeX.Features.LaTeXRepairerOptions ? 1 : 0;
+         try
+         {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.TeX.Features.LaTeXRepairerOptions ? 1 : 0;
+         }
+         catch (PyInterruptContextException)
+         {
+            return -1;
+         }
+         catch (Exception exn)
+         {
+            ExchangeHost.ReportException (exn);
+            return -1;
+         }
       }
 
       /// <summary>

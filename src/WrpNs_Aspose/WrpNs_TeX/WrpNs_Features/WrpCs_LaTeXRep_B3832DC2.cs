@@ -102,13 +102,24 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
             }
         }
         /// <summary>
-        /// Has no exception handling. A bad handle throws straight out of this method.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr iarg_0)
         {
-            object iargObj0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
-
-            return (iargObj0 is global::Aspose.TeX.Features.LaTeXRepairer) ? 1 : 0;
+            try
+            {
+                object iargObj0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+                return (iargObj0 is global::Aspose.TeX.Features.LaTeXRepairer) ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -126,13 +126,24 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
             }
         }
         /// <summary>
-        /// Not wrapped in a try block, so a conversion failure goes straight up to the caller.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr iarg_0)
         {
-            object iargObj0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
-
-            return (iargObj0 is global::Aspose.TeX.Features.MathRendererOptions) ? 1 : 0;
+            try
+            {
+                object iargObj0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+                return (iargObj0 is global::Aspose.TeX.Features.MathRendererOptions) ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

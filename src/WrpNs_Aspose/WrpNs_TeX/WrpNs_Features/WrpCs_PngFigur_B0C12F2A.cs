@@ -144,8 +144,19 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
       [return: M (E.Bool)]
       public static int btp_IsAssignable ([M (E.SysInt)] IntPtr arg_0)
       {
-         // Exceptions from this check are not caught.
-         return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.TeX.Features.PngFigureRendererOptions ? 1 : 0;
+         try
+         {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.TeX.Features.PngFigureRendererOptions ? 1 : 0;
+         }
+         catch (PyInterruptContextException)
+         {
+            return -1;
+         }
+         catch (Exception exn)
+         {
+            ExchangeHost.ReportException (exn);
+            return -1;
+         }
       }
 
       [return: M (E.Bool)]

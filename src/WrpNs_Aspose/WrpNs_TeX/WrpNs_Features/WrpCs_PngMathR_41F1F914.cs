@@ -91,9 +91,19 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
         // static IsAssignable PngMathRenderer, value: IntPtr
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // There is no try block here, so any exception from unwrapping escapes to the caller.
-            // The result is 1 for a match and 0 otherwise.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is PngMathRenderer ? 1 : 0;
+            try {
+                // The result is 1 for a match, 0 otherwise, and -1 on error.
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is PngMathRenderer ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
         }
 
         // static ReInterpretObj PngMathRenderer, value: IntPtr, result: IntPtr

@@ -124,8 +124,18 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
         // static IsAssignable PngMathRendererOptions, value: IntPtr
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // With no try block, exceptions from unwrapping reach the caller directly.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is PngMathRendererOptions ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is PngMathRendererOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
         }
 
         // static ReInterpretObj PngMathRendererOptions, value: IntPtr, result: IntPtr

@@ -86,8 +86,18 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
         // static IsAssignable SvgFigureRenderer, value: IntPtr
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // Unwrapping errors are not caught here.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is SvgFigureRenderer ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is SvgFigureRenderer ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
         }
 
         // static ReInterpretObj SvgFigureRenderer, value: IntPtr, result: IntPtr

@@ -85,8 +85,18 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
         // static IsAssignable SvgFigureRendererOptions, value: IntPtr
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // This has no try block, so exceptions propagate to the host call.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is SvgFigureRendererOptions ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is SvgFigureRendererOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
         }
 
         // static ReInterpretObj SvgFigureRendererOptions, value: IntPtr, result: IntPtr

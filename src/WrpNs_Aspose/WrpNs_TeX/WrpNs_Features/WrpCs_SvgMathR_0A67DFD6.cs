@@ -85,8 +85,18 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
         // static IsAssignable SvgMathRendererOptions, value: IntPtr
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // Exceptions here are not caught and go straight to the caller.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is SvgMathRendererOptions ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is SvgMathRendererOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
         }
 
         // static ReInterpretObj SvgMathRendererOptions, value: IntPtr, result: IntPtr

@@ -84,8 +84,18 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
         // static IsAssignable SvgMathRenderer, value: IntPtr
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // There is no try block here, so unwrapping exceptions escape.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is SvgMathRenderer ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is SvgMathRenderer ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
         }
 
         // static ReInterpretObj SvgMathRenderer, value: IntPtr, result: IntPtr

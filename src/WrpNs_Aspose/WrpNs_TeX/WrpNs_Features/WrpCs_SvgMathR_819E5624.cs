@@ -77,8 +77,14 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
         ///<summary>API for Python: extension_protocol.BtpIsAssignable</summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // No try block; conversion exceptions are not reported or caught here.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.TeX.Features.SvgMathRenderer ? 1:0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.TeX.Features.SvgMathRenderer ? 1:0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception ___ex) {
+                ExchangeHost.ReportException(___ex);
+                return -1;
+            }
         }
 
         ///<summary>API for Python: extension_protocol.BtpReInterpretObj</summary>

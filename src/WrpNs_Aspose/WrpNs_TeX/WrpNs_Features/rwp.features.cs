@@ -186,12 +186,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
         }
 
         /// <summary>
-        /// No try/catch, so a failure inside ToNotNullInstance is not turned into a return code
-        /// here.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static unsafe int btp_IsAssignable(IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is FigureRenderer?1:0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is FigureRenderer?1:0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
 
@@ -576,7 +587,19 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
 
         public static unsafe int btp_IsAssignable(IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is FigureRendererOptions?1:0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is FigureRendererOptions?1:0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
 
@@ -696,7 +719,19 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
 
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IGuessPackageCallback?1:0;
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IGuessPackageCallback?1:0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
 
@@ -855,7 +890,19 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
 
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IRasterRendererOptions?1:0;
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IRasterRendererOptions?1:0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
 

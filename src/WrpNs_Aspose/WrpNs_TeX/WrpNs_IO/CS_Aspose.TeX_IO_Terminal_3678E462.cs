@@ -159,10 +159,21 @@ public static class WrpCs_Terminal_3678E462
 
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // This method has no try/catch, so a failure inside ToNotNullInstance is not caught here.
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is TerminalReader))
-            return 0;
-        return 1;
+        try
+        {
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is TerminalReader))
+                return 0;
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     /// <summary>

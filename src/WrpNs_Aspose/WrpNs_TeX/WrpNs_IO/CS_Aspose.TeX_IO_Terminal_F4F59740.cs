@@ -508,10 +508,21 @@ public static class WrpCs_Terminal_F4F59740
 
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // There is no exception handler here, unlike the other entry points.
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is TerminalWriter))
-            return 0;
-        return 1;
+        try
+        {
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is TerminalWriter))
+                return 0;
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -138,11 +138,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
         }
 
         /// <summary>
-        /// This has no exception guard.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.TeX.IO.IFileCollector ? (int)1 : (int)0;
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.TeX.IO.IFileCollector ? (int)1 : (int)0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -114,12 +114,16 @@ catch (PyInterruptContextException) { return -1; }
 catch (global::System.Exception ex__) { ExchangeHost.ReportException(ex__); return -1; }
 }
 /// <summary>
-/// No try block: any exception from ToNotNullInstance propagates to the caller instead of being
-/// reported, unlike every other entry point here.
+/// Errors are reported to the host, and -1 is returned.
 /// </summary>
 public static int btp_IsAssignable(nint arg_0)
 {
+try 
+{
 return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.TeX.IO.OutputZipDirectory? 1 : 0;
+}
+catch (PyInterruptContextException) { return -1; }
+catch (global::System.Exception ex__) { ExchangeHost.ReportException(ex__); return -1; }
 }
 /// <summary>
 /// The direct cast throws for a wrong type, so a mismatch reports the error and returns 0 rather
@@ -261,7 +265,12 @@ catch (global::System.Exception ex__) { ExchangeHost.ReportException(ex__); retu
 }
 public static int btp_IsAssignable(nint arg_0)
 {
+try 
+{
 return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.TeX.IO.TeXStreamReader? 1 : 0;
+}
+catch (PyInterruptContextException) { return -1; }
+catch (global::System.Exception ex__) { ExchangeHost.ReportException(ex__); return -1; }
 }
 public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
 {
@@ -592,7 +601,12 @@ catch (global::System.Exception ex__) { ExchangeHost.ReportException(ex__); retu
 }
 public static int btp_IsAssignable(nint arg_0)
 {
+try 
+{
 return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.TeX.IO.TeXStreamWriter? 1 : 0;
+}
+catch (PyInterruptContextException) { return -1; }
+catch (global::System.Exception ex__) { ExchangeHost.ReportException(ex__); return -1; }
 }
 public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
 {

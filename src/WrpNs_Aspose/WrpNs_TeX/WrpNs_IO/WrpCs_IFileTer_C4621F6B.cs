@@ -135,10 +135,20 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
         /// <summary><c>'IFileTerminal'.<see cref="IsAssignable" /></c>.</summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // This method has no try block, so any exception from marshaling or the null check
-            // reaches the host unhandled.
-            var variant = GenericMarshaler.ToVarNotNullInstance(arg_0);
-            return ReferenceEquals(variant as global::Aspose.TeX.IO.IFileTerminal, null) ? 0 : 1;
+            try
+            {
+                var variant = GenericMarshaler.ToVarNotNullInstance(arg_0);
+                return ReferenceEquals(variant as global::Aspose.TeX.IO.IFileTerminal, null) ? 0 : 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary><c>'IFileTerminal'.<see cref="TypeOf" /></c>.</summary>

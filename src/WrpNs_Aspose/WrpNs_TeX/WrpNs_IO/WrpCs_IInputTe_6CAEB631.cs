@@ -98,9 +98,19 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // This runs outside any try block, so a failure while converting the argument goes
-            // straight to the native caller unreported.
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.TeX.IO.IInputTerminal ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.TeX.IO.IInputTerminal ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)

@@ -95,8 +95,19 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // This has no exception handling, so conversion errors are not reported to the host.
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.TeX.IO.IInputWorkingDirectory ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.TeX.IO.IInputWorkingDirectory ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)

@@ -99,9 +99,20 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 
 		public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
 		{
-			// No try block here, so a conversion failure propagates to the caller instead of being
-			// reported.
-			return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.TeX.IO.IInputWorkingDirectory ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.TeX.IO.IInputWorkingDirectory ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_TypeOf(nint* oarg_0)

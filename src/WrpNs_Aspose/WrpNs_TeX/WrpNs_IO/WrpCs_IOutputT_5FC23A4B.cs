@@ -89,7 +89,20 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 
 		public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
 		{
-			return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.TeX.IO.IOutputTerminal ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.TeX.IO.IOutputTerminal ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_TypeOf(nint* oarg_0)

@@ -92,9 +92,19 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // Runs without exception handling, so a conversion failure reaches the native caller
-            // unreported.
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.TeX.IO.IOutputTerminal ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.TeX.IO.IOutputTerminal ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

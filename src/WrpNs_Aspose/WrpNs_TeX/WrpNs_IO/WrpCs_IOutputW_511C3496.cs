@@ -94,15 +94,27 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
         }
 
         /// <summary>
-        /// No try block here, so an exception from the conversion is not reported by this method.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if (GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.TeX.IO.IOutputWorkingDirectory)
+            try
             {
-                return 1;
+                if (GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.TeX.IO.IOutputWorkingDirectory)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         /// <summary>

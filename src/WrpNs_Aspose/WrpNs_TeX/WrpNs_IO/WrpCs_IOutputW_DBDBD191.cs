@@ -88,8 +88,20 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 
 		public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
 		{
-			// No try block, so conversion errors are not reported to the host.
-			return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.TeX.IO.IOutputWorkingDirectory ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.TeX.IO.IOutputWorkingDirectory ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_TypeOf(nint* oarg_0)

@@ -110,11 +110,24 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 		}
 
 		/// <summary>
-		/// Not wrapped in try, so conversion errors are not reported to the host here.
+		/// Errors are reported to the host, and -1 is returned.
 		/// </summary>
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.IO.InputConsoleTerminal ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.IO.InputConsoleTerminal ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -115,8 +115,19 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            // This has no try block, so a failed conversion is not reported to the host.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.TeX.IO.InputConsoleTerminal ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.TeX.IO.InputConsoleTerminal ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -134,8 +134,20 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			// Conversion errors escape this method because it has no try block.
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.IO.InputFileSystemDirectory ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.IO.InputFileSystemDirectory ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+
+				return -1;
+			}
 		}
 
 		/// <summary>

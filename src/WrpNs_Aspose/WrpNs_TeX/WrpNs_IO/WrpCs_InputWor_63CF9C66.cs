@@ -112,8 +112,20 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			// With no try block, a bad handle propagates its exception.
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.IO.InputWorkingDirectory ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.IO.InputWorkingDirectory ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -120,8 +120,19 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            // No try block surrounds this, so errors are not reported to the host.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.TeX.IO.InputWorkingDirectory ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.TeX.IO.InputWorkingDirectory ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -133,8 +133,20 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			// Not guarded, so conversion failures propagate to the caller.
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.IO.InputZipDirectory ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.IO.InputZipDirectory ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+
+				return -1;
+			}
 		}
 
 		/// <summary>

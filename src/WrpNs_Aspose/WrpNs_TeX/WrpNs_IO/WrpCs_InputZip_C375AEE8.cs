@@ -144,8 +144,19 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            // This is not guarded, so a conversion failure is not reported to the host.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.TeX.IO.InputZipDirectory ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.TeX.IO.InputZipDirectory ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -120,11 +120,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.TeX.IO.NamedStream)
+            try
             {
-                return 1;
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.TeX.IO.NamedStream)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -101,16 +101,27 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
         }
 
         /// <summary>
-        /// Returns 1 only for a non-null instance of this type; no try block, so exceptions
-        /// propagate.
+        /// Returns 1 only for a non-null instance of this type; errors are reported and give -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.TeX.IO.NondisposableMemoryStream)
+            try
             {
-                return 1;
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.TeX.IO.NondisposableMemoryStream)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         /// <summary>

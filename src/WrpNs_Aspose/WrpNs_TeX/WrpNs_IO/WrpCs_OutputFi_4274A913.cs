@@ -103,15 +103,27 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
         }
 
         /// <summary>
-        /// Not wrapped in try, so conversion errors are not reported here.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.TeX.IO.OutputFileSystemDirectory)
+            try
             {
-                return 1;
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.TeX.IO.OutputFileSystemDirectory)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         /// <summary>

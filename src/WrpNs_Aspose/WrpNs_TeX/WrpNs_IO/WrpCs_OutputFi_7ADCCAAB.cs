@@ -100,15 +100,27 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
         }
 
         /// <summary>
-        /// No try block, so conversion errors propagate to the caller.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.TeX.IO.OutputFileTerminal)
+            try
             {
-                return 1;
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.TeX.IO.OutputFileTerminal)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -152,11 +152,23 @@ public static class WrpCs_OutputZi_28DFBC98
     }
 
     /// <summary>
-    /// Has no try block, so an exception from ToNotNullInstance is not caught or reported here.
+    /// Errors are reported to the host, and -1 is returned.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.TeX.IO.OutputZipDirectory ? 1 : 0;
+        try
+        {
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.TeX.IO.OutputZipDirectory ? 1 : 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e_)
+        {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -491,7 +491,19 @@ public static class WrpCs_TeXStrea_97D21424
 
     public static int btp_IsAssignable(nint iarg_0)
     {
-        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.TeX.IO.TeXStreamWriter ? 1 : 0;
+        try
+        {
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.TeX.IO.TeXStreamWriter ? 1 : 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e_)
+        {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_);
+            return -1;
+        }
     }
 
     public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)

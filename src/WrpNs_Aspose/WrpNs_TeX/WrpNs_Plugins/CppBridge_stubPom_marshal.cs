@@ -163,15 +163,26 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
         }
 
         /// <summary>
-        /// No try block: any exception from ToNotNullInstance, including one for a null handle,
-        /// reaches the caller unreported.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            var obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (obj_0 is X_AsposeDs.PngMathRendererPluginOptions)
-                return 1;
-            return 0;
+            try
+            {
+                var obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (obj_0 is X_AsposeDs.PngMathRendererPluginOptions)
+                    return 1;
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -301,10 +312,22 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
 
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            var obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (obj_0 is X_AsposeDs.ResultContainer)
-                return 1;
-            return 0;
+            try
+            {
+                var obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (obj_0 is X_AsposeDs.ResultContainer)
+                    return 1;
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)
@@ -469,10 +492,22 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
 
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            var obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (obj_0 is X_AsposeDs.StreamDataSource)
-                return 1;
-            return 0;
+            try
+            {
+                var obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (obj_0 is X_AsposeDs.StreamDataSource)
+                    return 1;
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)
@@ -635,10 +670,22 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
 
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            var obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (obj_0 is X_AsposeDs.StringDataSource)
-                return 1;
-            return 0;
+            try
+            {
+                var obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (obj_0 is X_AsposeDs.StringDataSource)
+                    return 1;
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)
@@ -778,10 +825,22 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
 
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            var obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (obj_0 is X_AsposeDs.SvgFigureRendererPluginOptions)
-                return 1;
-            return 0;
+            try
+            {
+                var obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (obj_0 is X_AsposeDs.SvgFigureRendererPluginOptions)
+                    return 1;
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)
@@ -919,10 +978,22 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
 
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            var obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (obj_0 is X_AsposeDs.SvgMathRendererPluginOptions)
-                return 1;
-            return 0;
+            try
+            {
+                var obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (obj_0 is X_AsposeDs.SvgMathRendererPluginOptions)
+                    return 1;
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)
@@ -1069,15 +1140,26 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
         }
 
         /// <summary>
-        /// There is no try block, so exceptions, including the one for a null variant, reach the
-        /// caller unreported.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg* arg_0)
         {
-            var obj_0 = GenericMarshaler.ToVarNotNullInstance(arg_0);
-            if (obj_0 is X_AsposeDs.IFileCollector)
-                return 1;
-            return 0;
+            try
+            {
+                var obj_0 = GenericMarshaler.ToVarNotNullInstance(arg_0);
+                if (obj_0 is X_AsposeDs.IFileCollector)
+                    return 1;
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)

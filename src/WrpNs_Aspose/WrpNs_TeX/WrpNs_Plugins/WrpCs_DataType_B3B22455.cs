@@ -59,11 +59,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
       }
     }
     /// <summary>
-    /// Not wrapped in try, so errors reach the caller directly.
+    /// Errors are reported to the host, and -1 is returned.
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(arg_0) is DataType ? 1 : 0;
+      try
+      {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is DataType ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
     public unsafe static int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
     {

@@ -161,12 +161,17 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
         }
 
         /// <summary>
-        /// Has no exception handler; errors from the conversion reach the native caller unreported.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static unsafe int btp_IsAssignable(pAmV* iarg_0)
         {
-            if ((pAmGM.ToDualGensNotNullInstance(iarg_0) is pT)) { return ((int)1); }
-            else { return ((int)0); }
+            try
+            {
+                if ((pAmGM.ToDualGensNotNullInstance(iarg_0) is pT)) { return ((int)1); }
+                else { return ((int)0); }
+            }
+            catch (pAmEW.PyInterruptContextException _Interrupt) { return ((int)(-1)); }
+            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return ((int)(-1)); }
         }
 
         public static unsafe int btp_TypeOf(nint* oarg_0)

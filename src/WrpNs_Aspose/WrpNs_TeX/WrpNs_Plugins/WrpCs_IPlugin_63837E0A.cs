@@ -50,7 +50,9 @@ public static class WrpCs_IPlugin_63837E0A
 
   // int IsAssignable(object var)
   public static unsafe int btp_IsAssignable(VariantArg* arg_0)
-  { return GenericMarshaler.ToVarNotNullInstance(arg_0) is IPlugin ? 1 : 0; }
+  { try {
+    return GenericMarshaler.ToVarNotNullInstance(arg_0) is IPlugin ? 1 : 0;
+  } catch (PyInterruptContextException) { return -1; } catch (Exception e) { ExchangeHost.ReportException(e); return -1; } }
 
   // unsafe bool TypeOf(void** argOut)
   public static unsafe int btp_TypeOf(void** argOut_0)

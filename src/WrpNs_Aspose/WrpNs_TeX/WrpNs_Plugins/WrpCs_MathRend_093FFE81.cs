@@ -123,12 +123,17 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
         }
 
         /// <summary>
-        /// Has no try block, so conversion exceptions reach the caller unreported.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            if ((pAmGM.ToNotNullInstance(iarg_0) is pT)) { return ((int)1); }
-            else { return ((int)0); }
+            try
+            {
+                if ((pAmGM.ToNotNullInstance(iarg_0) is pT)) { return ((int)1); }
+                else { return ((int)0); }
+            }
+            catch (pAmEW.PyInterruptContextException _Interrupt) { return ((int)(-1)); }
+            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return ((int)(-1)); }
         }
 
         /// <summary>

@@ -268,12 +268,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
         }
 
         /// <summary>
-        /// This has no try block, so an exception from resolving the handle propagates to the
-        /// caller unreported.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is MathRendererPluginResult ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is MathRendererPluginResult ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

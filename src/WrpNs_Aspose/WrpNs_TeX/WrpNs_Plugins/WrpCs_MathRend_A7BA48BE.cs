@@ -57,7 +57,9 @@ public static class WrpCs_MathRend_A7BA48BE
 
   // int IsAssignable(void* var)
   public static int btp_IsAssignable(nint arg_0)
-  { return GenericMarshaler.ToNotNullInstance(arg_0) is MathRendererPlugin ? 1 : 0; }
+  { try {
+    return GenericMarshaler.ToNotNullInstance(arg_0) is MathRendererPlugin ? 1 : 0;
+  } catch (PyInterruptContextException) { return -1; } catch (Exception e) { ExchangeHost.ReportException(e); return -1; } }
 
   // unsafe bool ReInterpretObj(void* obj, void** argOut)
   public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)

@@ -77,7 +77,9 @@ public static class WrpCs_MathRend_C770EDB3
 
   // int IsAssignable(void* var)
   public static int btp_IsAssignable(nint arg_0)
-  { return GenericMarshaler.ToNotNullInstance(arg_0) is MathRendererPluginOptions ? 1 : 0; }
+  { try {
+    return GenericMarshaler.ToNotNullInstance(arg_0) is MathRendererPluginOptions ? 1 : 0;
+  } catch (PyInterruptContextException) { return -1; } catch (Exception e) { ExchangeHost.ReportException(e); return -1; } }
 
   // unsafe bool ReInterpretObj(void* obj, void** argOut)
   public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)

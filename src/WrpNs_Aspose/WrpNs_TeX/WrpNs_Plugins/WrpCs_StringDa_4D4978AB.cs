@@ -134,12 +134,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
         }
 
         /// <summary>
-        /// This has no try block, so any exception from the marshaler reaches the native caller
-        /// directly.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Plugins.StringDataSource ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Plugins.StringDataSource ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

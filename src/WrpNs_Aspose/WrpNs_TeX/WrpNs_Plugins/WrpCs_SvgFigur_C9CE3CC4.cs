@@ -110,11 +110,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
         }
 
         /// <summary>
-        /// This has no exception guard, so marshaler errors are not converted into a return code.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Plugins.SvgFigureRendererPluginOptions ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Plugins.SvgFigureRendererPluginOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

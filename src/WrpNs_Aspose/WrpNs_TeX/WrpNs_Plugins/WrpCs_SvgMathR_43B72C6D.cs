@@ -109,7 +109,19 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
 
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Plugins.SvgMathRendererPluginOptions ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Plugins.SvgMathRendererPluginOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -326,7 +326,19 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is DataType ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is DataType ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception _28)
+            {
+                ExchangeHost.ReportException(_28);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint iarg_0, int* oarg_1)
@@ -558,7 +570,19 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is FigureRendererPluginOptions ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is FigureRendererPluginOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception _44)
+            {
+                ExchangeHost.ReportException(_44);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
@@ -827,7 +851,19 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is FigureRendererPluginResult ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is FigureRendererPluginResult ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception _60)
+            {
+                ExchangeHost.ReportException(_60);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
@@ -968,7 +1004,19 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is FigureRendererPlugin ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is FigureRendererPlugin ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception _69)
+            {
+                ExchangeHost.ReportException(_69);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)

@@ -100,11 +100,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
 
         #region PyFuncWrapper IBridge_IDevice_07E2DDA6.btp_IsAssignable
         /// <summary>
-        /// Not guarded by try, so any exception from the conversion goes straight to the caller.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return ((GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.TeX.Presentation.Device ? 1 : 0);
+            try
+            {
+                return ((GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.TeX.Presentation.Device ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+                return -1;
+            }
         }
         #endregion PyFuncWrapper IBridge_IDevice_07E2DDA6.btp_IsAssignable
 

@@ -270,11 +270,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
 
         #region PyFuncWrapper GlyphData.btp_IsAssignable
         /// <summary>
-        /// No try block, so exceptions from the conversion are not reported.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return ((GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.TeX.Presentation.GlyphData ? 1 : 0);
+            try
+            {
+                return ((GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.TeX.Presentation.GlyphData ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+                return -1;
+            }
         }
         #endregion PyFuncWrapper GlyphData.btp_IsAssignable
 

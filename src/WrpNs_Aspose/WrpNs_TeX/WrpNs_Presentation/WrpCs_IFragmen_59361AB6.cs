@@ -101,12 +101,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
         }
 
         /// <summary>
-        /// This method has no try/catch, so a failure in the conversion is not reported through the
-        /// host.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.TeX.Presentation.IFragmentRasterizer ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.TeX.Presentation.IFragmentRasterizer ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -81,11 +81,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
         }
 
         /// <summary>
-        /// The not-null conversion has no try/catch here, so a failure escapes to the caller.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.TeX.Presentation.IInteractiveDevice ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.TeX.Presentation.IInteractiveDevice ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)

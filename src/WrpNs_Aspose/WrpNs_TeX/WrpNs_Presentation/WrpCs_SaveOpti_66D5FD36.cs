@@ -216,11 +216,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
 
         #region PyFuncWrapper IBridge_ISaveOptio_66596A43.btp_IsAssignable
         /// <summary>
-        /// No try block here, so exceptions are not reported through the host.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return ((GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.TeX.Presentation.SaveOptions ? 1 : 0);
+            try
+            {
+                return ((GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.TeX.Presentation.SaveOptions ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+                return -1;
+            }
         }
         #endregion PyFuncWrapper IBridge_ISaveOptio_66596A43.btp_IsAssignable
 

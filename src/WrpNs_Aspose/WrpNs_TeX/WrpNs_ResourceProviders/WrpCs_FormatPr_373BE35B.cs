@@ -61,12 +61,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_ResourceProviders
     }
 
     /// <summary>
-    /// No try block here, so any exception from the marshaler escapes to the native caller instead
-    /// of being reported.
+    /// Errors are reported to the host, and -1 is returned.
     /// </summary>
     public static int btp_IsAssignable(IntPtr iarg_0)
     {
-      return !(GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.TeX.ResourceProviders.FormatProvider) ? 0 : 1;
+      try
+      {
+        return !(GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.TeX.ResourceProviders.FormatProvider) ? 0 : 1;
+      }
+      catch (PyInterruptContextException ex)
+      {
+        return -1;
+      }
+      catch (Exception ex)
+      {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
     }
 
     /// <summary>

@@ -166,12 +166,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_ResourceProviders
 
         
         /// <summary>
-        /// This has no try block, so any exception from the conversion leaves this method rather
-        /// than being reported.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return ((GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.TeX.ResourceProviders.FormatProvider ? 1 : 0);
+            try
+            {
+                return ((GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.TeX.ResourceProviders.FormatProvider ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+                return -1;
+            }
         }
         #endregion PyFuncWrapper IBridge_FormatProvide_28C7F3BA.btp_IsAssignable
 

@@ -104,8 +104,20 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // Any exception escapes, because there is no try block.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.TeX.Presentation.Image.BmpSaveOptions ? 1 : 0);
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.TeX.Presentation.Image.BmpSaveOptions ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            
+                return -1;
+            }
         }
 
         /// <summary>

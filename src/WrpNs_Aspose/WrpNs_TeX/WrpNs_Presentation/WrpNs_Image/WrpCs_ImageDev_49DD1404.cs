@@ -169,8 +169,20 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // An exception from resolving the handle is not caught.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.TeX.Presentation.Image.ImageDevice ? 1 : 0);
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.TeX.Presentation.Image.ImageDevice ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            
+                return -1;
+            }
         }
 
         /// <summary>

@@ -250,7 +250,19 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image
         /// </summary>
         public static Int32 btp_IsAssignable(IntPtr iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Image.ImageSaveOptions) ? 0x1 : 0x0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Image.ImageSaveOptions) ? 0x1 : 0x0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
         /// <summary>
         /// The cast throws for a handle that holds an incompatible type. The method then returns 0

@@ -219,11 +219,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image
       }
     }
     /// <summary>
-    /// No try block: any exception from the lookup escapes to the caller instead of being reported.
+    /// Errors are reported to the host, and -1 is returned.
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(arg_0) is ImageSaveOptions ? 1 : 0;
+      try
+      {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is ImageSaveOptions ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
     /// <summary>
     /// Returns 1 or 0 only; a wrong type throws InvalidCastException, which is reported and gives

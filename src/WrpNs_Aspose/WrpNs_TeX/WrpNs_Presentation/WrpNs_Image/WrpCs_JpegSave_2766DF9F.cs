@@ -93,11 +93,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image
       }
     }
     /// <summary>
-    /// Unprotected call; exceptions are not routed through ExchangeHost.
+    /// Errors are reported to the host, and -1 is returned.
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(arg_0) is JpegSaveOptions ? 1 : 0;
+      try
+      {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is JpegSaveOptions ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
     /// <summary>
     /// An unconvertible object throws on the cast, is reported, and 0 comes back.

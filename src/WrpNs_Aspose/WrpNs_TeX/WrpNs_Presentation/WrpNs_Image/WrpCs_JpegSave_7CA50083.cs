@@ -100,11 +100,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image
             }
         }
         /// <summary>
-        /// Exceptions from the marshaler are not caught here.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static Int32 btp_IsAssignable(IntPtr iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Image.JpegSaveOptions) ? 0x1 : 0x0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Image.JpegSaveOptions) ? 0x1 : 0x0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
         /// <summary>
         /// There is no type test before the cast, so a mismatched handle leads to a reported

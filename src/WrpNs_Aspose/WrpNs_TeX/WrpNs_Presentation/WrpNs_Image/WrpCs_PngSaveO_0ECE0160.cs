@@ -93,11 +93,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image
       }
     }
     /// <summary>
-    /// Exceptions here are not caught.
+    /// Errors are reported to the host, and -1 is returned.
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(arg_0) is PngSaveOptions ? 1 : 0;
+      try
+      {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is PngSaveOptions ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
     /// <summary>
     /// A failed cast is reported and yields 0.

@@ -79,12 +79,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image
             }
         }
         /// <summary>
-        /// Has no try block, so an exception from the marshaler reaches the caller instead of
-        /// becoming a result code.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static Int32 btp_IsAssignable(IntPtr iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Image.TiffCompression) ? 0x1 : 0x0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Image.TiffCompression) ? 0x1 : 0x0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
         /// <summary>
         /// Unboxing casts without a type test, so a handle holding another type throws. That error

@@ -184,11 +184,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image
             }
         }
         /// <summary>
-        /// This method has no try block, so exceptions reach the caller.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static Int32 btp_IsAssignable(IntPtr iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Image.TiffSaveOptions) ? 0x1 : 0x0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Image.TiffSaveOptions) ? 0x1 : 0x0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
         /// <summary>
         /// A mismatched handle throws on the cast. The exception is reported and the method returns

@@ -174,11 +174,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
 		}
 
 		/// <summary>
-		/// Exceptions are not caught, so the caller must pass a valid handle.
+		/// Errors are reported to the host, and -1 is returned.
 		/// </summary>
 		static public int btp_IsAssignable(IntPtr iarg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Pdf.PdfDevice ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Pdf.PdfDevice ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		unsafe static public int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)

@@ -66,7 +66,19 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
 
 		static public int btp_IsAssignable(IntPtr iarg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Pdf.PdfEncryptionAlgorithm ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Pdf.PdfEncryptionAlgorithm ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		unsafe static public int btp_ReInterpretObj(IntPtr iarg_0, int* oarg_1)

@@ -82,9 +82,20 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // No try block here, so any exception from resolving the handle escapes to the caller
-            // instead of being reported.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.TeX.Presentation.Pdf.PdfEncryptionAlgorithm ? 1 : 0);
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.TeX.Presentation.Pdf.PdfEncryptionAlgorithm ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            
+                return -1;
+            }
         }
 
         /// <summary>

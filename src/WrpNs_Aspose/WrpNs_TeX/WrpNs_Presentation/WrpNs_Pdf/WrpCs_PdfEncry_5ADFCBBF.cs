@@ -238,11 +238,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
 		}
 
 		/// <summary>
-		/// This is not guarded, so exceptions propagate to the caller.
+		/// Errors are reported to the host, and -1 is returned.
 		/// </summary>
 		static public int btp_IsAssignable(IntPtr iarg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Pdf.PdfEncryptionDetails ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Pdf.PdfEncryptionDetails ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		unsafe static public int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)

@@ -79,8 +79,20 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // Without a try block, a failure to resolve the handle escapes to the caller.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.TeX.Presentation.Pdf.PdfImageCompression ? 1 : 0);
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.TeX.Presentation.Pdf.PdfImageCompression ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            
+                return -1;
+            }
         }
 
         /// <summary>

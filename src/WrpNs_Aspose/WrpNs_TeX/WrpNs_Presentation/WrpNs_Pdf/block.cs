@@ -52,11 +52,17 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf {
             }
         }
         /// <summary>
-        /// This has no try/catch, so any exception thrown while resolving the handle escapes to the
-        /// caller instead of being reported.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0) {
-            return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Pdf.PdfImageCompression) ? 1 : 0);
+            try {
+                return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Pdf.PdfImageCompression) ? 1 : 0);
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException _5) {
+                return -1;
+            } catch (System.Exception uexc) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(uexc);
+                return -1;
+            }
         }
         /// <summary>
         /// Unlike the Cast helpers, 0 here means an exception, not a type mismatch. An unboxing
@@ -325,10 +331,17 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf {
             }
         }
         /// <summary>
-        /// This has no try/catch, so resolution errors propagate to the caller unreported.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0) {
-            return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Pdf.PdfSaveOptions) ? 1 : 0);
+            try {
+                return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Pdf.PdfSaveOptions) ? 1 : 0);
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException _5) {
+                return -1;
+            } catch (System.Exception uexc) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(uexc);
+                return -1;
+            }
         }
         /// <summary>
         /// The direct cast throws on a mismatched type, so 0 means an exception rather than a "not
@@ -404,7 +417,14 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf {
             }
         }
         public static int btp_IsAssignable(System.IntPtr iarg_0) {
-            return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Pdf.PdfTextCompression) ? 1 : 0);
+            try {
+                return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Pdf.PdfTextCompression) ? 1 : 0);
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException _5) {
+                return -1;
+            } catch (System.Exception uexc) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(uexc);
+                return -1;
+            }
         }
         /// <summary>
         /// 0 means a caught exception. An unboxing cast from a different type throws.
@@ -526,10 +546,17 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image {
             }
         }
         /// <summary>
-        /// No try/catch, so exceptions from handle resolution escape unreported.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0) {
-            return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Image.BmpSaveOptions) ? 1 : 0);
+            try {
+                return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Image.BmpSaveOptions) ? 1 : 0);
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException _5) {
+                return -1;
+            } catch (System.Exception uexc) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(uexc);
+                return -1;
+            }
         }
         public static unsafe int btp_ReInterpretObj(System.IntPtr iarg_0, System.IntPtr* oarg_1) {
             try {
@@ -655,10 +682,17 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image {
             }
         }
         /// <summary>
-        /// No try/catch, so a failure to resolve the handle propagates to the caller.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0) {
-            return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Image.ImageDevice) ? 1 : 0);
+            try {
+                return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Image.ImageDevice) ? 1 : 0);
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException _5) {
+                return -1;
+            } catch (System.Exception uexc) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(uexc);
+                return -1;
+            }
         }
         /// <summary>
         /// The cast throws on a mismatch, so 0 here reports an exception, not a negative type test.

@@ -180,13 +180,24 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Svg
 		}
 		
 		/// <summary>
-		/// Has no exception handling, unlike the other entry points.
+		/// Errors are reported to the host, and -1 is returned.
 		/// </summary>
 		public unsafe static int btp_IsAssignable(IntPtr arg_0)
 		{
-			System.Object obj = GenericMarshaler.ToNotNullInstance(arg_0);
-
-			return (obj as SvgDevice) != null ? 1 : 0;
+			try
+			{
+				System.Object obj = GenericMarshaler.ToNotNullInstance(arg_0);
+				return (obj as SvgDevice) != null ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception exc)
+			{
+				ExchangeHost.ReportException(exc);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -160,12 +160,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Svg
 		}
 
 		/// <summary>
-		/// Not wrapped in try, so an exception from ToNotNullInstance reaches the caller
-		/// unreported.
+		/// Errors are reported to the host, and -1 is returned.
 		/// </summary>
 		static public int btp_IsAssignable(IntPtr iarg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Svg.SvgDevice ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.Presentation.Svg.SvgDevice ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

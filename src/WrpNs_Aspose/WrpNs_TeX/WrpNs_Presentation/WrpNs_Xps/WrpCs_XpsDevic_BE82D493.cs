@@ -78,11 +78,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Xps
     }
 
     /// <summary>
-    /// No try block here, so exceptions from the marshaler reach the caller.
+    /// Errors are reported to the host, and -1 is returned.
     /// </summary>
     public static int btp_IsAssignable(IntPtr iarg_0)
     {
-      return !(GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.TeX.Presentation.Xps.XpsDevice) ? 0 : 1;
+      try
+      {
+        return !(GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.TeX.Presentation.Xps.XpsDevice) ? 0 : 1;
+      }
+      catch (PyInterruptContextException ex)
+      {
+        return -1;
+      }
+      catch (Exception ex)
+      {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
     }
 
     /// <summary>

@@ -217,11 +217,23 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Xps
 
         #region PyFuncWrapper XpsDevice.btp_IsAssignable
         /// <summary>
-        /// Not guarded by try, so any exception escapes to the caller unreported.
+        /// Errors are reported to the host, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return ((GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.TeX.Presentation.Xps.XpsDevice ? 1 : 0);
+            try
+            {
+                return ((GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.TeX.Presentation.Xps.XpsDevice ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+                return -1;
+            }
         }
         #endregion PyFuncWrapper XpsDevice.btp_IsAssignable
 
