@@ -12,7 +12,7 @@ namespace Aspose.WrpGen.Generic
         internal static readonly Lazy<ExchangeHost.LengthDelegate> SequenceLength = new Lazy<ExchangeHost.LengthDelegate>(() => ExchangeHost.SequenceLength);
     }
 
-    /// <summary>The kinds of VariantArg that SiApiList switches on.</summary>
+    /// <summary>The kinds of VariantArg that the sequence helpers compare.</summary>
     internal static class PyTypeKind
     {
         internal const int Exact = 0;

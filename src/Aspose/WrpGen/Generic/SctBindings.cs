@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Aspose.WrpGen.Interop;
 namespace Aspose.WrpGen.Generic
 {
     /// <summary>

@@ -179,7 +179,7 @@ namespace Aspose.WrpGen.Generic
                 object src;
                 // A nonzero Kind means the handle wraps a struct holder, so the real object is its
                 // Target.
-                if ((*srcPtr).Kind != 0)
+                if ((*srcPtr).Kind != PyTypeKind.Exact)
                 {
                     var h = GCHandle.FromIntPtr((*srcPtr).Value);
                     src = ((global::Aspose.PyGC.ISiApiStruct)h.Target).Target;
@@ -224,7 +224,7 @@ namespace Aspose.WrpGen.Generic
                         {
                             // When the source runs out early, the lengths differ. Elements already
                             // written stay changed.
-                            if (e.MoveNext()== false)
+                            if (!e.MoveNext())
                             {
                                 throw new ArgumentException("the length of extended slice not equal to sequence length");
                             }

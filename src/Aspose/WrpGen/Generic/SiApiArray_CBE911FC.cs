@@ -117,16 +117,16 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal unsafe static string[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == 0)
+            if ((*arg).Kind == PyTypeKind.Exact)
             {
                 // The hard cast throws if the handle holds anything other than string[].
                 return (string[])GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if ((*arg).Kind == 2)
+            else if ((*arg).Kind == PyTypeKind.List)
             {
                 return CreateArrayFromPyList((*arg).Value, origin);
             }
-            else if ((*arg).Kind == 3)
+            else if ((*arg).Kind == PyTypeKind.Sequence)
             {
                 return CreateArrayFromPySequence((*arg).Value, origin);
             }

@@ -3,10 +3,8 @@ namespace Aspose.WrpGen.Generic
     using System;
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
-    using Aspose.TeX.Plugins;
     using Aspose.WrpGen.Interop;
-    using Aspose.PyGC;
-    
+
 
     public static class SiApiEnumerator_F72F0F4D
     {    
@@ -26,9 +24,9 @@ namespace Aspose.WrpGen.Generic
             {   
                 var impl = (IEnumerator<global::Aspose.TeX.Plugins.IDataSource>)GCHandle.FromIntPtr(arg).Target;
 
-                if (impl.MoveNext() != false) 
+                if (impl.MoveNext()) 
                 {
-                    *oarg_0 = GenericMarshaler.FromTwinOrgnInstance((global::Aspose.TeX.Plugins.IDataSource)impl.Current);
+                    *oarg_0 = GenericMarshaler.FromTwinOrgnInstance(impl.Current);
 
                     return 0;
                 }
@@ -64,7 +62,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {     
-                var implObj = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
+                var implObj = GenericMarshaler.ToDualGensInstance(iarg_0);
                 
                 // A null input counts as a successful cast and is passed back as a null object, so
                 // a caller cannot tell "null" from "castable" by the result code alone.

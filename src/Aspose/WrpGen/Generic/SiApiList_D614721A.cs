@@ -3,10 +3,9 @@ namespace Aspose.WrpGen.Generic
     using System;
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
-    using Aspose.TeX.Plugins;
     using Aspose.WrpGen.Interop;
     using Aspose.PyGC;
-    
+
 
     public static class SiApiList_D614721A
     {    
@@ -120,7 +119,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var impl = (List<global::Aspose.TeX.Plugins.IOperationResult>)GCHandle.FromIntPtr(listPtr).Target;
                     
-                return impl.Contains(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.TeX.Plugins.IOperationResult, WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins.RwpCs_IOperati_0024E6E2>(iarg_0)) != false ? 1 : 0;
+                return impl.Contains(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.TeX.Plugins.IOperationResult, WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins.RwpCs_IOperati_0024E6E2>(iarg_0)) ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {
@@ -505,7 +504,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var impl = (List<global::Aspose.TeX.Plugins.IOperationResult>)GCHandle.FromIntPtr(listPtr).Target;
                 
-                var src = (*srcPtr).Kind == 0 
+                var src = (*srcPtr).Kind == PyTypeKind.Exact 
                         ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) 
                         : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target; 
 
@@ -541,7 +540,7 @@ namespace Aspose.WrpGen.Generic
                 // and the loop below still adds every item.
                 TryEnsureCapacity(impl, impl.Count + GetLengthOf(src)); 
 
-                while (enumerator.MoveNext() != false)
+                while (enumerator.MoveNext())
                     impl.Add(enumerator.Current);
 
                 return 1;
@@ -610,7 +609,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle @this = GCHandle.FromIntPtr(listPtr);
                 var impl = (List<global::Aspose.TeX.Plugins.IOperationResult>)@this.Target;
                 
-                var src = (*srcPtr).Kind == 0 
+                var src = (*srcPtr).Kind == PyTypeKind.Exact 
                         ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) 
                         : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target; 
 
@@ -894,7 +893,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {     
-                var implObj = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
+                var implObj = GenericMarshaler.ToDualGensInstance(iarg_0);
                 
                 if (implObj == null)
                 {

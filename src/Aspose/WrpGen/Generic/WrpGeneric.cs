@@ -1,16 +1,13 @@
 using System;
 using System.Runtime.InteropServices;
-using System.Linq;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using System.Collections;
 using System.Collections.Generic;
 
 namespace Aspose.WrpGen.Generic
 {
 	/// <summary>
-	/// Reads string items from a host list through a callback. The constant 1 passed to
-	/// GetPyGenericCallback matches mTypePyApiOffset, and the constant 0 matches GetItemOffset.
+	/// Reads string items from a host list through the callback in slot mTypePyApiOffset.
 	/// </summary>
 	internal static class PyApiList_B3A70401
 	{
@@ -23,7 +20,7 @@ namespace Aspose.WrpGen.Generic
         /// reuse the same delegate.
         /// </summary>
         private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(
-        () => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(1, 0),
+        () => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset),
         isThreadSafe: true);
         private const int GetItemOffset = 0;
 
@@ -61,7 +58,7 @@ namespace Aspose.WrpGen.Generic
 		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
         private unsafe delegate int GetItemDelegate(nint listId, int index, ushort* oarg_0);
         private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(
-        () => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(0, 0),
+        () => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset),
         isThreadSafe: true);
         private const int GetItemOffset = 0;
 
@@ -93,7 +90,7 @@ namespace Aspose.WrpGen.Generic
 		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
         private unsafe delegate int GetItemDelegate(nint listId, int index, void** item, PyStringArg* oarg_0);
         private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(
-        () => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(3, 0),
+        () => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset),
         isThreadSafe: true);
         private const int GetItemOffset = 0;
 
@@ -140,7 +137,7 @@ namespace Aspose.WrpGen.Generic
 		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
         private unsafe delegate int GetItemDelegate(nint listId, int index, void** item, ushort* oarg_0);
         private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(
-        () => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(2, 0),
+        () => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset),
         isThreadSafe: true);
         private const int GetItemOffset = 0;
 
@@ -340,7 +337,7 @@ namespace Aspose.WrpGen.Generic
 
                 // Kind 0 is an object handle. Any other kind is unwrapped through
                 // ISiApiStruct.Target.
-                object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                object src = srcPtr->Kind == PyTypeKind.Exact ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 if (sipList == src)
                 {
                     // When the source is this same array, a negative step is handled by reversing
@@ -537,12 +534,12 @@ namespace Aspose.WrpGen.Generic
 				object tmpUnboxedOperand = GenericMarshaler.ToDualGensInstance(iarg_0);
 				if (tmpUnboxedOperand == null)
 				{
-					*oarg_1 = (nint)GenericMarshaler.FromObjInstance((object)tmpUnboxedOperand);
+					*oarg_1 = GenericMarshaler.FromObjInstance(tmpUnboxedOperand);
 					return 1;
 				}
 				if (tmpUnboxedOperand is byte[][])
 				{
-					*oarg_1 = (nint)GenericMarshaler.FromObjInstance((object)tmpUnboxedOperand);
+					*oarg_1 = GenericMarshaler.FromObjInstance(tmpUnboxedOperand);
 					return 1;
 				}
 				return 0;
@@ -572,7 +569,7 @@ namespace Aspose.WrpGen.Generic
 				object tmpUnboxedOperand = GenericMarshaler.ToNotNullInstance(iarg_0);
 				if (tmpUnboxedOperand is byte[][])
 				{
-					*oarg_1 = (nint)GenericMarshaler.FromObjInstance((object)tmpUnboxedOperand);
+					*oarg_1 = GenericMarshaler.FromObjInstance(tmpUnboxedOperand);
 					return 1;
 				}
 
@@ -616,7 +613,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				*oarg_1 = (nint)GenericMarshaler.FromObjInstance((byte[][])GenericMarshaler.ToObjInstance((nint)iarg_0));
+				*oarg_1 = GenericMarshaler.FromObjInstance((byte[][])GenericMarshaler.ToObjInstance(iarg_0));
 				return 1;
 			}
 			catch (PyInterruptContextException __wrp_py_pyexception)
@@ -634,7 +631,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				*oarg_0 = (nint)GenericMarshaler.FromObjInstance(typeof(byte[][]));
+				*oarg_0 = GenericMarshaler.FromObjInstance(typeof(byte[][]));
 				return 1;
 			}
 			catch (PyInterruptContextException __wrp_py_pyexception)

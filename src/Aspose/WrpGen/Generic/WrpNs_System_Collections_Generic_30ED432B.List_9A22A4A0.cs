@@ -1,8 +1,6 @@
 using System;
-using System.Buffers;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
 
@@ -422,7 +420,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<Aspose.TeX.Plugins.IDataSource>)handle.Target;
                 // Kind 0 carries the object itself; any other kind carries a struct wrapper whose
                 // Target is the real object.
-                var obj = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                var obj = (*srcPtr).Kind == PyTypeKind.Exact ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // Appending a list to itself while enumerating it would break the enumerator, so
                 // this case is done by doubling the list instead.
                 if (object.ReferenceEquals(list, obj))
@@ -504,7 +502,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.TeX.Plugins.IDataSource>)handle.Target;
-                var obj = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                var obj = (*srcPtr).Kind == PyTypeKind.Exact ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // Assigning a list to a slice of itself: a negative step is treated as the whole
                 // list reversed, and otherwise every item already holds its own value.
                 if (object.ReferenceEquals(list, obj))

@@ -1,6 +1,4 @@
 using System;
-using System.Drawing;
-using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Generic

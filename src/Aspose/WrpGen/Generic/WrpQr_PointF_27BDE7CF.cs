@@ -1,5 +1,3 @@
-using System.Drawing;
-using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Generic

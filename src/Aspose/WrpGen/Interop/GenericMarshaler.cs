@@ -219,7 +219,7 @@ namespace Aspose.WrpGen.Interop
 
         public static DateTime? ToDateTime(long v)
         {
-            return v == NullDateTime ? (DateTime?)null : new DateTime(v);
+            return v == NullDateTime ? null : new DateTime(v);
         }
 
         /// <summary>

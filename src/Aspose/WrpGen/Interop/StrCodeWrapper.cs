@@ -1,12 +1,8 @@
 using System;
-using System.Buffers;
 using System.Text;
-using Aspose.WrpGen.Generic;
 
 namespace Aspose.WrpGen.Interop
 {
-    using Aspose.PyGC;
-
     internal static class StrCodeWrapper
     {
         internal static unsafe Uri ToUri(PyStringArg* arg)
