@@ -398,12 +398,12 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         private static int GetLengthOf(object obj)
         {
-            ICollection<Aspose.TeX.Plugins.IDataSource> a1 = obj as ICollection<Aspose.TeX.Plugins.IDataSource>;
-            if (a1 != null) return a1.Count;
-            IReadOnlyCollection<Aspose.TeX.Plugins.IDataSource> a2 = obj as IReadOnlyCollection<Aspose.TeX.Plugins.IDataSource>;
-            if (a2 != null) return a2.Count;
-            System.Collections.ICollection a3 = obj as System.Collections.ICollection;
-            if (a3 != null) return a3.Count;
+            ICollection<Aspose.TeX.Plugins.IDataSource> collection = obj as ICollection<Aspose.TeX.Plugins.IDataSource>;
+            if (collection != null) return collection.Count;
+            IReadOnlyCollection<Aspose.TeX.Plugins.IDataSource> readOnlyCollection = obj as IReadOnlyCollection<Aspose.TeX.Plugins.IDataSource>;
+            if (readOnlyCollection != null) return readOnlyCollection.Count;
+            System.Collections.ICollection nonGenericCollection = obj as System.Collections.ICollection;
+            if (nonGenericCollection != null) return nonGenericCollection.Count;
             return 0;
         }
 
@@ -699,17 +699,17 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.TeX.Plugins.IDataSource>)handle.Target;
                 var item = GenericMarshaler.ToTwinOrgnInstance<Aspose.TeX.Plugins.IDataSource, WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins.RwpCs_IDataSou_21FA7880>(iarg_0);
-                int num = 0;
+                int count = 0;
                 for (int i = 0; i < list.Count; ++i)
                 {
                     // Uses the same default equality as Contains and IndexOf, so the counts agree
                     // with them.
                     if (EqualityComparer<Aspose.TeX.Plugins.IDataSource>.Default.Equals(list[i], item))
                     {
-                        ++num;
+                        ++count;
                     }
                 }
-                return num;
+                return count;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
