@@ -114,7 +114,7 @@ unsafe public static int btp_AsUniEnum(Int32 self, IntPtr* oarg_0)
 {
 try {
   Aspose.TeX.TeXJobResult inst_self = (Aspose.TeX.TeXJobResult)self;
-  *oarg_0 = GenericMarshaler.FromObjInstance((Object)inst_self);
+  *oarg_0 = GenericMarshaler.FromObjInstance(inst_self);
   return 1;
 }
 catch(PyInterruptContextException)

@@ -1,5 +1,4 @@
 using System;
-using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_CommandLine
 {

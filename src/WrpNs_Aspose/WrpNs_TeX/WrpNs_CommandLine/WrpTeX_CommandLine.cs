@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Security.Permissions;
-using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_CommandLine
@@ -67,12 +65,12 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_CommandLine
                 // Null is accepted before the type test, so a host None converts without failing.
                 if (tmpUnboxedOperand == null)
                 {
-                    *oarg_1 = (nint)GenericMarshaler.FromObjInstance((object)tmpUnboxedOperand);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(tmpUnboxedOperand);
                     return 1;
                 }
                 if (tmpUnboxedOperand is Aspose.TeX.CommandLine.ExecutablesList)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance((object)tmpUnboxedOperand);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(tmpUnboxedOperand);
                     return 1;
                 }
                 return 0;
@@ -101,7 +99,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_CommandLine
                 object tmpUnboxedOperand = GenericMarshaler.ToNotNullInstance(iarg_0);
                 if (tmpUnboxedOperand is Aspose.TeX.CommandLine.ExecutablesList)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance((object)tmpUnboxedOperand);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(tmpUnboxedOperand);
                     return 1;
                 }
 
@@ -146,7 +144,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_CommandLine
         {
             try
             {
-                *oarg_1 = (nint)GenericMarshaler.FromObjInstance((Aspose.TeX.CommandLine.ExecutablesList)GenericMarshaler.ToObjInstance(iarg_0));
+                *oarg_1 = GenericMarshaler.FromObjInstance((Aspose.TeX.CommandLine.ExecutablesList)GenericMarshaler.ToObjInstance(iarg_0));
                 return 1;
             }
             catch (PyInterruptContextException __wrp_py_pyexception)
@@ -168,7 +166,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_CommandLine
         {
             try
             {
-                *oarg_0 = (nint)GenericMarshaler.FromObjInstance(typeof(Aspose.TeX.CommandLine.ExecutablesList));
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.TeX.CommandLine.ExecutablesList));
                 return 1;
             }
             catch (PyInterruptContextException __wrp_py_pyexception)
@@ -224,12 +222,12 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_CommandLine
                 object tmpUnboxedOperand = GenericMarshaler.ToDualGensInstance(iarg_0);
                 if (tmpUnboxedOperand == null)
                 {
-                    *oarg_1 = (nint)GenericMarshaler.FromObjInstance((object)tmpUnboxedOperand);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(tmpUnboxedOperand);
                     return 1;
                 }
                 if (tmpUnboxedOperand is Aspose.TeX.CommandLine.Write18Exception)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance((object)tmpUnboxedOperand);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(tmpUnboxedOperand);
                     return 1;
                 }
                 return 0;
@@ -257,7 +255,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_CommandLine
                 object tmpUnboxedOperand = GenericMarshaler.ToNotNullInstance(iarg_0);
                 if (tmpUnboxedOperand is Aspose.TeX.CommandLine.Write18Exception)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance((object)tmpUnboxedOperand);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(tmpUnboxedOperand);
                     return 1;
                 }
 
@@ -301,7 +299,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_CommandLine
         {
             try
             {
-                *oarg_1 = (nint)GenericMarshaler.FromObjInstance((Aspose.TeX.CommandLine.Write18Exception)GenericMarshaler.ToObjInstance(iarg_0));
+                *oarg_1 = GenericMarshaler.FromObjInstance((Aspose.TeX.CommandLine.Write18Exception)GenericMarshaler.ToObjInstance(iarg_0));
                 return 1;
             }
             catch (PyInterruptContextException __wrp_py_pyexception)
@@ -322,7 +320,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_CommandLine
         {
             try
             {
-                *oarg_0 = (nint)GenericMarshaler.FromObjInstance(typeof(Aspose.TeX.CommandLine.Write18Exception));
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.TeX.CommandLine.Write18Exception));
                 return 1;
             }
             catch (PyInterruptContextException __wrp_py_pyexception)
