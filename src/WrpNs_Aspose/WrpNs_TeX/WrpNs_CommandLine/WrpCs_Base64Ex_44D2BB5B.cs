@@ -1,5 +1,5 @@
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_CommandLine
-{ //unwrapped_ns
+{
     using Aspose.WrpGen.Interop;
     using Aspose.WrpGen.Generic;
     using System;
