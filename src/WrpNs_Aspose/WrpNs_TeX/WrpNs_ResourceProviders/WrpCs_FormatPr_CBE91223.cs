@@ -9,11 +9,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_ResourceProviders
     /// </summary>
     public static class WrpCs_FormatPr_CBE91223
     {
-        #region PyFuncWrapper IBridge_FormatProvide_28C7F3BA.FormatProvider
-        
-        #region PyFuncWrapper IBridge_FormatProvide_28C7F3BA.FormatProvider.ctor_000_FormatProvider
-
-        
         /// <summary>
         /// Wraps a new format provider built from a working-directory variant and a name string;
         /// returns 0 when construction fails, so callers must treat 0 as no object.
@@ -38,11 +33,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_ResourceProviders
                 return 0;
             }
         }
-        #endregion PyFuncWrapper IBridge_FormatProvide_28C7F3BA.FormatProvider.ctor_000_FormatProvider
 
-        #region PyFuncWrapper IBridge_FormatProvide_28C7F3BA.FormatProvider.ObjectTex
-
-        
         /// <summary>
         /// Exposes the static ObjectTex provider; it is passed through FromObjInstance rather than
         /// the not-null form, so a null value is still handed back as a handle.
@@ -63,11 +54,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_ResourceProviders
                 return 0;
             }
         }
-        #endregion PyFuncWrapper IBridge_FormatProvide_28C7F3BA.FormatProvider.ObjectTex
 
-        #region PyFuncWrapper IBridge_FormatProvide_28C7F3BA.FormatProvider.ObjectLatex
-
-        
         /// <summary>
         /// Same as ObjectTex, for the static ObjectLatex provider.
         /// </summary>
@@ -87,15 +74,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_ResourceProviders
                 return 0;
             }
         }
-        #endregion PyFuncWrapper IBridge_FormatProvide_28C7F3BA.FormatProvider.ObjectLatex
 
-        #endregion PyFuncWrapper IBridge_FormatProvide_28C7F3BA.FormatProvider
-
-        #region PyFuncWrapper IBridge_FormatProvide_28C7F3BA
-
-        #region PyFuncWrapper IBridge_FormatProvide_28C7F3BA.btp_CastTo
-
-        
         /// <summary>
         /// Returns 1 with a handle on success, 0 when the value is not a format provider, and -1 on
         /// an error or interrupt, so callers must tell 0 and -1 apart.
@@ -130,11 +109,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_ResourceProviders
                 return -1;
             }
         }
-        #endregion PyFuncWrapper IBridge_FormatProvide_28C7F3BA.btp_CastTo
 
-        #region PyFuncWrapper IBridge_FormatProvide_28C7F3BA.btp_CastAs
-
-        
         /// <summary>
         /// Unlike btp_CastTo, the input must be non-null; 0 means only "not this type".
         /// </summary>
@@ -160,11 +135,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_ResourceProviders
                 return -1;
             }
         }
-        #endregion PyFuncWrapper IBridge_FormatProvide_28C7F3BA.btp_CastAs
 
-        #region PyFuncWrapper IBridge_FormatProvide_28C7F3BA.btp_IsAssignable
-
-        
         /// <summary>
         /// Errors are reported to the host, and -1 is returned.
         /// </summary>
@@ -184,11 +155,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_ResourceProviders
                 return -1;
             }
         }
-        #endregion PyFuncWrapper IBridge_FormatProvide_28C7F3BA.btp_IsAssignable
 
-        #region PyFuncWrapper IBridge_FormatProvide_28C7F3BA.btp_ReInterpretObj
-
-        
         /// <summary>
         /// The hard cast throws on a wrong type, which is reported and gives 0, so 1 here always
         /// means the cast worked.
@@ -210,11 +177,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_ResourceProviders
                 return 0;
             }
         }
-        #endregion PyFuncWrapper IBridge_FormatProvide_28C7F3BA.btp_ReInterpretObj
 
-        #region PyFuncWrapper IBridge_FormatProvide_28C7F3BA.btp_TypeOf
-
-        
         /// <summary>
         /// Hands back the Type object for the format provider, for identity checks on the host
         /// side.
@@ -236,8 +199,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_ResourceProviders
                 return 0;
             }
         }
-        #endregion PyFuncWrapper IBridge_FormatProvide_28C7F3BA.btp_TypeOf
 
-        #endregion PyFuncWrapper IBridge_FormatProvide_28C7F3BA
     }
 }
