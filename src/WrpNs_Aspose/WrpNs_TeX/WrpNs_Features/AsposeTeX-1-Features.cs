@@ -413,7 +413,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
             try
             {
                 var res = ((global::Aspose.TeX.Features.FigureRendererOptions)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).RequiredInputDirectory;
-                global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((global::System.Object)res, argRes);
+                global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(res, argRes);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

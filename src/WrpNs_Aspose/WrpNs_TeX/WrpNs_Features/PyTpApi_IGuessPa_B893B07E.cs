@@ -3,7 +3,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features;
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.TeX.Features;
 
 /// <summary>
 /// Holds the Python callback that GuessPackage is forwarded to. The todecrefarg slot returns an

@@ -3,7 +3,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features;
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.TeX.Features;
 
 /// <summary>
 /// Holds the Python getter and setter callbacks for Resolution. Each takes the todecrefarg release

@@ -1,10 +1,8 @@
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
 {
    using System;
-   using C = System.Runtime.CompilerServices;
    using M = System.Runtime.InteropServices.MarshalAsAttribute;
    using E = System.Runtime.InteropServices.UnmanagedType;
-   using N = System.Runtime.InteropServices.ComVisibleAttribute;
    using System.Runtime.InteropServices;
    using Aspose.WrpGen.Interop;
 
@@ -52,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
             // The value is boxed as object so the marshaler can wrap whatever runtime type
             // implements the interface. Results are written through argRes instead of being
             // returned.
-            GenericMarshaler.FromImplInstance((object)self.InputWorkingDirectory, argRes);
+            GenericMarshaler.FromImplInstance(self.InputWorkingDirectory, argRes);
          }
          catch (PyInterruptContextException)
          {
@@ -88,7 +86,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
          try
          {
             var self = (Aspose.TeX.Features.LaTeXRepairerOptions)GenericMarshaler.ToObjInstance (arg_self);
-            GenericMarshaler.FromImplInstance((object)self.OutputWorkingDirectory, argRes);
+            GenericMarshaler.FromImplInstance(self.OutputWorkingDirectory, argRes);
          }
          catch (PyInterruptContextException)
          {
@@ -122,7 +120,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
          try
          {
             var self = (Aspose.TeX.Features.LaTeXRepairerOptions)GenericMarshaler.ToObjInstance (arg_self);
-            GenericMarshaler.FromImplInstance((object)self.RequiredInputDirectory, argRes);
+            GenericMarshaler.FromImplInstance(self.RequiredInputDirectory, argRes);
          }
          catch (PyInterruptContextException)
          {
@@ -158,7 +156,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
          try
          {
             var self = (Aspose.TeX.Features.LaTeXRepairerOptions)GenericMarshaler.ToObjInstance (arg_self);
-            GenericMarshaler.FromImplInstance((object)self.GuessPackageCallback, argRes);
+            GenericMarshaler.FromImplInstance(self.GuessPackageCallback, argRes);
          }
          catch (PyInterruptContextException)
          {

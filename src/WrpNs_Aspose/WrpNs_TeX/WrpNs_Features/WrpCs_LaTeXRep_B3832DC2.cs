@@ -1,6 +1,3 @@
-using System;
-using Aspose.WrpGen.Interop;
-
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
 {
     /// <summary>
@@ -130,7 +127,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
         {
             try
             {
-                *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((global::Aspose.TeX.Features.LaTeXRepairer)(object)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0));
+                *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((global::Aspose.TeX.Features.LaTeXRepairer)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0));
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -1,10 +1,8 @@
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
 {
    using System;
-   using C = System.Runtime.CompilerServices;
    using M = System.Runtime.InteropServices.MarshalAsAttribute;
    using E = System.Runtime.InteropServices.UnmanagedType;
-   using N = System.Runtime.InteropServices.ComVisibleAttribute;
    using System.Runtime.InteropServices;
    using Aspose.WrpGen.Interop;
 

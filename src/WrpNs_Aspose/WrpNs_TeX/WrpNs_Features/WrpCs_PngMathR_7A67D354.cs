@@ -1,7 +1,6 @@
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
-{ //unwrapped_ns
+{
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Generic;
     using System;
 
 

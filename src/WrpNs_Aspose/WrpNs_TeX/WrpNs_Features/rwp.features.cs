@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.TeX.Features;
@@ -28,7 +27,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
             // True while the marshalled argument string is still owned here; once the callback is
             // entered its ownership passes on, so the finally block must not release it a second
             // time.
-            bool dummy_flag__ = true;
+            bool ownsArgument = true;
             try
             {
                 piarg_arg_0 = GenericMarshaler.FromString(parg_0, PyExceptionOrigin.PyCallback);
@@ -36,7 +35,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
                 // Cleared just before the call, so an exception thrown by FromString or by
                 // building the result arg still releases piarg_arg_0, while after this point it is
                 // left alone.
-                dummy_flag__ = false;
+                ownsArgument = false;
                 // The Python callback reports success only as exactly 1; any other value becomes
                 // an invalid-operation exception raised back into the library's caller.
                 if (PyTpApi_IGuessPa_B893B07E.PyField_000_GuessPackage.Value(PyObjId, piarg_arg_0, parg_1, &poarg_res_1, ptr_decrefs) != 1)
@@ -47,7 +46,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
             }
             finally
             {
-                if (dummy_flag__) ExchangeHost.PyXdecRef(piarg_arg_0);
+                if (ownsArgument) ExchangeHost.PyXdecRef(piarg_arg_0);
                 // Runs on success and on failure; slots the callback never filled remain zero.
                 for (int br_ = 0; br_ < 3; ++br_) ExchangeHost.PyXdecRef(ptr_decrefs[br_]);
             }
@@ -386,14 +385,12 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Features
             {
                 // Returns a default VariantArg as the failure value, since this return type cannot
                 // carry a null pointer.
-                VariantArg dummy__;
-                return dummy__=new VariantArg();
+                return new VariantArg();
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                VariantArg dummy__;
-                return dummy__=new VariantArg();
+                return new VariantArg();
             }
         }
 
