@@ -37,7 +37,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_CommandLine
             // from the host variant before the call.
             try
             {
-            ((Aspose.TeX.CommandLine.Base64Exec)GenericMarshaler.ToObjInstance(self)).Execute(Aspose.WrpGen.Generic.SiApiArray_CBE911FC.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt));
+            ((Aspose.TeX.CommandLine.Executable)(Aspose.TeX.CommandLine.Base64Exec)GenericMarshaler.ToObjInstance(self)).Execute(Aspose.WrpGen.Generic.SiApiArray_CBE911FC.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException)
             {
@@ -57,7 +57,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_CommandLine
             {
                 // The string conversion takes the same interrupt origin as the array conversion in
                 // Execute. On failure the method returns IntPtr.Zero.
-                return GenericMarshaler.FromString(((Aspose.TeX.CommandLine.Base64Exec)GenericMarshaler.ToObjInstance(self)).CommandName, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((Aspose.TeX.CommandLine.Executable)(Aspose.TeX.CommandLine.Base64Exec)GenericMarshaler.ToObjInstance(self)).CommandName, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {

@@ -71,7 +71,7 @@ try
 {
 // A null variant counts as a successful cast: null is handed back with 1, so callers can tell
 // "null" from "wrong type" (0) and "failed" (-1).
-object a__ = (object?)GenericMarshaler.ToVarInstance(arg_0);
+object a__ = GenericMarshaler.ToVarInstance(arg_0);
 {
 if (a__ is null)
 {
@@ -82,7 +82,7 @@ return 1;
 {
 // The as-cast yields null for any object of another type instead of throwing, which is what lets
 // this method return 0 rather than report an error.
-global::Aspose.TeX.IO.OutputZipDirectory b__ = (global::Aspose.TeX.IO.OutputZipDirectory?)(a__ as global::Aspose.TeX.IO.OutputZipDirectory);
+global::Aspose.TeX.IO.OutputZipDirectory b__ = a__ as global::Aspose.TeX.IO.OutputZipDirectory;
 if (b__ is not null)
 {
 argOut_1[0] = GenericMarshaler.FromObjInstance(b__).ToPointer();
@@ -102,7 +102,7 @@ public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
 {
 try 
 {
-global::Aspose.TeX.IO.OutputZipDirectory a__ = (global::Aspose.TeX.IO.OutputZipDirectory?)(GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.TeX.IO.OutputZipDirectory);
+global::Aspose.TeX.IO.OutputZipDirectory a__ = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.TeX.IO.OutputZipDirectory;
 if (a__ is not null)
 {
 argOut_1[0] = GenericMarshaler.FromObjInstance(a__).ToPointer();
@@ -227,7 +227,7 @@ try
 {
 // A null input succeeds with 1 and passes null back; only a non-null object of another type
 // returns 0.
-object a__ = (object?)GenericMarshaler.ToVarInstance(arg_0);
+object a__ = GenericMarshaler.ToVarInstance(arg_0);
 {
 if (a__ is null)
 {
@@ -236,7 +236,7 @@ return 1;
 }
 }
 {
-global::Aspose.TeX.IO.TeXStreamReader b__ = (global::Aspose.TeX.IO.TeXStreamReader?)(a__ as global::Aspose.TeX.IO.TeXStreamReader);
+global::Aspose.TeX.IO.TeXStreamReader b__ = a__ as global::Aspose.TeX.IO.TeXStreamReader;
 if (b__ is not null)
 {
 argOut_1[0] = GenericMarshaler.FromObjInstance(b__).ToPointer();
@@ -252,7 +252,7 @@ public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
 {
 try 
 {
-global::Aspose.TeX.IO.TeXStreamReader a__ = (global::Aspose.TeX.IO.TeXStreamReader?)(GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.TeX.IO.TeXStreamReader);
+global::Aspose.TeX.IO.TeXStreamReader a__ = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.TeX.IO.TeXStreamReader;
 if (a__ is not null)
 {
 argOut_1[0] = GenericMarshaler.FromObjInstance(a__).ToPointer();
@@ -563,7 +563,7 @@ try
 {
 // Null is accepted and returned with 1, so a null writer passes the cast, while any other
 // non-writer object gives 0.
-object a__ = (object?)GenericMarshaler.ToVarInstance(arg_0);
+object a__ = GenericMarshaler.ToVarInstance(arg_0);
 {
 if (a__ is null)
 {
@@ -572,7 +572,7 @@ return 1;
 }
 }
 {
-global::Aspose.TeX.IO.TeXStreamWriter b__ = (global::Aspose.TeX.IO.TeXStreamWriter?)(a__ as global::Aspose.TeX.IO.TeXStreamWriter);
+global::Aspose.TeX.IO.TeXStreamWriter b__ = a__ as global::Aspose.TeX.IO.TeXStreamWriter;
 if (b__ is not null)
 {
 argOut_1[0] = GenericMarshaler.FromObjInstance(b__).ToPointer();
@@ -588,7 +588,7 @@ public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
 {
 try 
 {
-global::Aspose.TeX.IO.TeXStreamWriter a__ = (global::Aspose.TeX.IO.TeXStreamWriter?)(GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.TeX.IO.TeXStreamWriter);
+global::Aspose.TeX.IO.TeXStreamWriter a__ = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.TeX.IO.TeXStreamWriter;
 if (a__ is not null)
 {
 argOut_1[0] = GenericMarshaler.FromObjInstance(a__).ToPointer();

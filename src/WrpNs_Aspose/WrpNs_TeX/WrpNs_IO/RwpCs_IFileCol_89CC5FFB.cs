@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.PyGC;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 {
@@ -90,15 +89,15 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
                 if(obj == null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(obj);
-                    return (int)1;
+                    return 1;
                 }
                 var typedObj = obj as global::Aspose.TeX.IO.IFileCollector;
                 if (typedObj != null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(typedObj);
-                    return (int)1;
+                    return 1;
                 }
-                return (int)0;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
@@ -122,9 +121,9 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
                 if (typedObj != null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(typedObj);
-                    return (int)1;
+                    return 1;
                 }
-                return (int)0;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
@@ -144,7 +143,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
         {
             try
             {
-                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.TeX.IO.IFileCollector ? (int)1 : (int)0;
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.TeX.IO.IFileCollector ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {
@@ -165,16 +164,16 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
             try
             {
                 *oarg_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.TeX.IO.IFileCollector));
-                return (int)1;
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)0;
+                return 0;
             }
         }
 
@@ -188,16 +187,16 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
             {
                 var ___protImpl = (global::Aspose.TeX.IO.IFileCollector)GenericMarshaler.ToObjInstance(self);
                 *oarg_0 = GenericMarshaler.FromObjInstance(___protImpl.GetType());
-                return (int)1;
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch(Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)0;
+                return 0;
             }
         }
 

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Generic;
-using Aspose.PyGC;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 {
@@ -78,15 +76,15 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
                 if(obj == null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(obj);
-                    return (int)1;
+                    return 1;
                 }
                 var typedObj = obj as global::Aspose.TeX.IO.IInputTerminal;
                 if (typedObj != null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(typedObj);
-                    return (int)1;
+                    return 1;
                 }
-                return (int)0;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
@@ -110,9 +108,9 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
                 if (typedObj != null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(typedObj);
-                    return (int)1;
+                    return 1;
                 }
-                return (int)0;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
@@ -132,7 +130,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
         {
             try
             {
-                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.TeX.IO.IInputTerminal ? (int)1 : (int)0;
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.TeX.IO.IInputTerminal ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {
@@ -153,16 +151,16 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
             try
             {
                 *oarg_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.TeX.IO.IInputTerminal));
-                return (int)1;
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)0;
+                return 0;
             }
         }
 
@@ -172,16 +170,16 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
             {
                 var ___protImpl = (global::Aspose.TeX.IO.IInputTerminal)GenericMarshaler.ToObjInstance(self);
                 *oarg_0 = GenericMarshaler.FromObjInstance(___protImpl.GetType());
-                return (int)1;
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch(Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)0;
+                return 0;
             }
         }
 

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Generic;
-using Aspose.PyGC;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 {

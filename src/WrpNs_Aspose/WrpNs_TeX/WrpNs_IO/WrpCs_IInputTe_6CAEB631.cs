@@ -1,5 +1,3 @@
-using System;
-using WrpNs_Aspose.WrpNs_TeX.WrpNs_IO;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
@@ -24,14 +22,14 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
             {
                 // An interrupt from the host context returns zero without reporting, since the
                 // host already knows the call was cut short.
-                return ((System.IntPtr)0);
+                return 0;
             }
             catch (System.Exception ex)
             {
                 // Any other failure is handed to the host to raise on its side, and the zero
                 // handle tells the caller to look there.
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return ((System.IntPtr)0);
+                return 0;
             }
         }
 

@@ -1,6 +1,4 @@
-using System;
 using System.Runtime.InteropServices;
-using WrpNs_Aspose.WrpNs_TeX.WrpNs_IO;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
@@ -28,12 +26,12 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
             {
                 // A zero handle here can mean an interrupt, a reported failure, or possibly a null
                 // file, so the caller has to check the host's error state to tell them apart.
-                return ((System.IntPtr)0);
+                return 0;
             }
             catch (System.Exception ex)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return ((System.IntPtr)0);
+                return 0;
             }
         }
 

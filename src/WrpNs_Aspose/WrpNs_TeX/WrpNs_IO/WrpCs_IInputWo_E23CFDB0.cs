@@ -50,10 +50,10 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 				{
 					// Null counts as a successful cast and is passed back as a null handle.
 					case null:
-						*oarg_1 = (nint)GenericMarshaler.FromObjInstance(value_);
+						*oarg_1 = GenericMarshaler.FromObjInstance(value_);
 						return 1;
 					case global::Aspose.TeX.IO.IInputWorkingDirectory port:
-						*oarg_1 = (nint)GenericMarshaler.FromObjInstance(port);
+						*oarg_1 = GenericMarshaler.FromObjInstance(port);
 						return 1;
 				}
 
@@ -79,7 +79,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 				// above.
 				if (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.TeX.IO.IInputWorkingDirectory result_)
 				{
-					*oarg_1 = (nint)GenericMarshaler.FromObjInstance(result_);
+					*oarg_1 = GenericMarshaler.FromObjInstance(result_);
 					return 1;
 				}
 

@@ -41,10 +41,10 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 				switch (value_)
 				{
 					case null:
-						*oarg_1 = (nint)GenericMarshaler.FromObjInstance(value_);
+						*oarg_1 = GenericMarshaler.FromObjInstance(value_);
 						return 1;
 					case global::Aspose.TeX.IO.IOutputTerminal port:
-						*oarg_1 = (nint)GenericMarshaler.FromObjInstance(port);
+						*oarg_1 = GenericMarshaler.FromObjInstance(port);
 						return 1;
 				}
 
@@ -69,7 +69,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 				// Takes a variant, so values in either representation can be tested; null gives 0.
 				if (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.TeX.IO.IOutputTerminal result_)
 				{
-					*oarg_1 = (nint)GenericMarshaler.FromObjInstance(result_);
+					*oarg_1 = GenericMarshaler.FromObjInstance(result_);
 					return 1;
 				}
 

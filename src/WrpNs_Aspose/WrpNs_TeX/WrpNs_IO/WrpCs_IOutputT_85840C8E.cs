@@ -1,5 +1,3 @@
-using System;
-using WrpNs_Aspose.WrpNs_TeX.WrpNs_IO;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
@@ -23,14 +21,14 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
                 // An interrupt gives a zero handle without a report.
-                return ((System.IntPtr)0);
+                return 0;
             }
             catch (System.Exception ex)
             {
                 // Other exceptions are reported to the host, and zero signals the caller to check
                 // for them.
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return ((System.IntPtr)0);
+                return 0;
             }
         }
 

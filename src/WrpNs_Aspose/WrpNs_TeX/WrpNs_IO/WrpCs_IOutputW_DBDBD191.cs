@@ -40,10 +40,10 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 				switch (value_)
 				{
 					case null:
-						*oarg_1 = (nint)GenericMarshaler.FromObjInstance(value_);
+						*oarg_1 = GenericMarshaler.FromObjInstance(value_);
 						return 1;
 					case global::Aspose.TeX.IO.IOutputWorkingDirectory port:
-						*oarg_1 = (nint)GenericMarshaler.FromObjInstance(port);
+						*oarg_1 = GenericMarshaler.FromObjInstance(port);
 						return 1;
 				}
 
@@ -68,7 +68,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 				// The not-null conversion makes a null argument return 0 here, unlike CastTo.
 				if (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.TeX.IO.IOutputWorkingDirectory result_)
 				{
-					*oarg_1 = (nint)GenericMarshaler.FromObjInstance(result_);
+					*oarg_1 = GenericMarshaler.FromObjInstance(result_);
 					return 1;
 				}
 

@@ -1,5 +1,3 @@
-using System;
-using WrpNs_Aspose.WrpNs_TeX.WrpNs_IO;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
@@ -24,12 +22,12 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return ((System.IntPtr)0);
+                return 0;
             }
             catch (System.Exception ex)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return ((System.IntPtr)0);
+                return 0;
             }
         }
 
@@ -45,12 +43,12 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return ((System.IntPtr)0);
+                return 0;
             }
             catch (System.Exception ex)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return ((System.IntPtr)0);
+                return 0;
             }
         }
 

@@ -1,6 +1,4 @@
-using System;
 using System.Runtime.InteropServices;
-using WrpNs_Aspose.WrpNs_TeX.WrpNs_IO;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
@@ -28,12 +26,12 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return ((System.IntPtr)0);
+                return 0;
             }
             catch (System.Exception ex)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return ((System.IntPtr)0);
+                return 0;
             }
         }
 
@@ -52,12 +50,12 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return ((System.IntPtr)0);
+                return 0;
             }
             catch (System.Exception ex)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return ((System.IntPtr)0);
+                return 0;
             }
         }
 

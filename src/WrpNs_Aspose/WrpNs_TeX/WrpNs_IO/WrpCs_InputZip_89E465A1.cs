@@ -85,10 +85,10 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 				switch (value_)
 				{
 					case null:
-						*oarg_1 = (nint)GenericMarshaler.FromObjInstance(value_);
+						*oarg_1 = GenericMarshaler.FromObjInstance(value_);
 						return 1;
 					case global::Aspose.TeX.IO.InputZipDirectory port:
-						*oarg_1 = (nint)GenericMarshaler.FromObjInstance(port);
+						*oarg_1 = GenericMarshaler.FromObjInstance(port);
 						return 1;
 				}
 
@@ -113,7 +113,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 				// Null never matches here, so a null argument returns 0.
 				if (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.TeX.IO.InputZipDirectory result_)
 				{
-					*oarg_1 = (nint)GenericMarshaler.FromObjInstance(result_);
+					*oarg_1 = GenericMarshaler.FromObjInstance(result_);
 					return 1;
 				}
 
@@ -156,7 +156,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 		{
 			try
 			{
-				*oarg_1 = (nint)global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((global::Aspose.TeX.IO.InputZipDirectory)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0));
+				*oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((global::Aspose.TeX.IO.InputZipDirectory)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0));
 
 				return 1;
 			}

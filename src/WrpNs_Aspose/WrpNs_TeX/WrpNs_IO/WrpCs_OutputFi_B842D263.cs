@@ -1,6 +1,4 @@
 using System;
-using Aspose;
-using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose . WrpNs_TeX . WrpNs_IO

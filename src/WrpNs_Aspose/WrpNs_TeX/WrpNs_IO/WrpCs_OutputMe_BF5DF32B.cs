@@ -1,8 +1,5 @@
 using System;
-using Aspose;
-using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using System.IO;
 
 namespace WrpNs_Aspose . WrpNs_TeX . WrpNs_IO
 {

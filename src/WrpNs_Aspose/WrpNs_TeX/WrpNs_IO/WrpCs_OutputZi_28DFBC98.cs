@@ -20,7 +20,7 @@ public static class WrpCs_OutputZi_28DFBC98
         // first.
         try
         {
-            return (nint) Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.TeX.IO.OutputZipDirectory(Aspose.WrpGen.Interop.WrpStream.ToProtoStream(iarg_0)));
+            return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.TeX.IO.OutputZipDirectory(Aspose.WrpGen.Interop.WrpStream.ToProtoStream(iarg_0)));
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -58,7 +58,7 @@ public static class WrpCs_OutputZi_28DFBC98
         {
             // The returned output-file object is wrapped as a handle. A null result goes through
             // FromObjInstance rather than FromNotNullInstance.
-            return (nint) Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.TeX.IO.OutputZipDirectory) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).GetOutputFile(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0)));
+            return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.TeX.IO.OutputZipDirectory)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).GetOutputFile(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0)));
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {

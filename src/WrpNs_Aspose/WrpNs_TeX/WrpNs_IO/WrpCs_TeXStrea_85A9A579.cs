@@ -56,7 +56,7 @@ public static class WrpCs_TeXStrea_85A9A579
         try
         {
             // The string is converted into a Python object. A zero handle here means failure.
-            return (nint) Aspose.WrpGen.Interop.GenericMarshaler.FromString(((Aspose.TeX.IO.TeXStreamReader) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).ReadToEnd(), Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+            return Aspose.WrpGen.Interop.GenericMarshaler.FromString(((Aspose.TeX.IO.TeXStreamReader)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).ReadToEnd(), Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -77,7 +77,7 @@ public static class WrpCs_TeXStrea_85A9A579
     {
         try
         {
-            return (nint) Aspose.WrpGen.Interop.GenericMarshaler.FromString(((Aspose.TeX.IO.TeXStreamReader) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).ReadLine(), Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+            return Aspose.WrpGen.Interop.GenericMarshaler.FromString(((Aspose.TeX.IO.TeXStreamReader)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).ReadLine(), Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {

@@ -406,7 +406,7 @@ public static class WrpCs_TeXStrea_97D21424
         {
             // The Encoding is converted to a Python codec object by StrCodeWrapper. A zero handle
             // signals failure.
-            return (nint) Aspose.WrpGen.Interop.StrCodeWrapper.FromEncoding(((Aspose.TeX.IO.TeXStreamWriter) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Encoding, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+            return Aspose.WrpGen.Interop.StrCodeWrapper.FromEncoding(((Aspose.TeX.IO.TeXStreamWriter)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Encoding, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -423,7 +423,7 @@ public static class WrpCs_TeXStrea_97D21424
     {
         try
         {
-            return (nint) Aspose.WrpGen.Interop.GenericMarshaler.FromString(((Aspose.TeX.IO.TeXStreamWriter) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).NewLine, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+            return Aspose.WrpGen.Interop.GenericMarshaler.FromString(((Aspose.TeX.IO.TeXStreamWriter)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).NewLine, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {

@@ -1,7 +1,4 @@
 using System;
-using WrpNs_Aspose;
-using WrpNs_Aspose.WrpNs_TeX.WrpNs_IO;
-using Aspose.TeX.IO;
 using TerminalReader = Aspose.TeX.IO.TeXStreamReader;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;

@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using WrpNs_Aspose;
-using WrpNs_Aspose.WrpNs_TeX.WrpNs_IO;
-using Aspose.TeX.IO;
 using TerminalWriter = Aspose.TeX.IO.TeXStreamWriter;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
