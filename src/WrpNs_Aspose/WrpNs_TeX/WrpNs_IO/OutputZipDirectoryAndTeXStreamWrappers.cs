@@ -71,21 +71,21 @@ try
 {
 // A null variant counts as a successful cast: null is handed back with 1, so callers can tell
 // "null" from "wrong type" (0) and "failed" (-1).
-object a__ = GenericMarshaler.ToVarInstance(arg_0);
+object value = GenericMarshaler.ToVarInstance(arg_0);
 {
-if (a__ is null)
+if (value is null)
 {
-argOut_1[0] = GenericMarshaler.FromObjInstance(a__).ToPointer();
+argOut_1[0] = GenericMarshaler.FromObjInstance(value).ToPointer();
 return 1;
 }
 }
 {
 // The as-cast yields null for any object of another type instead of throwing, which is what lets
 // this method return 0 rather than report an error.
-global::Aspose.TeX.IO.OutputZipDirectory b__ = a__ as global::Aspose.TeX.IO.OutputZipDirectory;
-if (b__ is not null)
+global::Aspose.TeX.IO.OutputZipDirectory instance = value as global::Aspose.TeX.IO.OutputZipDirectory;
+if (instance is not null)
 {
-argOut_1[0] = GenericMarshaler.FromObjInstance(b__).ToPointer();
+argOut_1[0] = GenericMarshaler.FromObjInstance(instance).ToPointer();
 return 1;
 }
 }
@@ -102,10 +102,10 @@ public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
 {
 try 
 {
-global::Aspose.TeX.IO.OutputZipDirectory a__ = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.TeX.IO.OutputZipDirectory;
-if (a__ is not null)
+global::Aspose.TeX.IO.OutputZipDirectory instance = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.TeX.IO.OutputZipDirectory;
+if (instance is not null)
 {
-argOut_1[0] = GenericMarshaler.FromObjInstance(a__).ToPointer();
+argOut_1[0] = GenericMarshaler.FromObjInstance(instance).ToPointer();
 return 1;
 }
 return 0;
@@ -227,19 +227,19 @@ try
 {
 // A null input succeeds with 1 and passes null back; only a non-null object of another type
 // returns 0.
-object a__ = GenericMarshaler.ToVarInstance(arg_0);
+object value = GenericMarshaler.ToVarInstance(arg_0);
 {
-if (a__ is null)
+if (value is null)
 {
-argOut_1[0] = GenericMarshaler.FromObjInstance(a__).ToPointer();
+argOut_1[0] = GenericMarshaler.FromObjInstance(value).ToPointer();
 return 1;
 }
 }
 {
-global::Aspose.TeX.IO.TeXStreamReader b__ = a__ as global::Aspose.TeX.IO.TeXStreamReader;
-if (b__ is not null)
+global::Aspose.TeX.IO.TeXStreamReader instance = value as global::Aspose.TeX.IO.TeXStreamReader;
+if (instance is not null)
 {
-argOut_1[0] = GenericMarshaler.FromObjInstance(b__).ToPointer();
+argOut_1[0] = GenericMarshaler.FromObjInstance(instance).ToPointer();
 return 1;
 }
 }
@@ -252,10 +252,10 @@ public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
 {
 try 
 {
-global::Aspose.TeX.IO.TeXStreamReader a__ = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.TeX.IO.TeXStreamReader;
-if (a__ is not null)
+global::Aspose.TeX.IO.TeXStreamReader instance = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.TeX.IO.TeXStreamReader;
+if (instance is not null)
 {
-argOut_1[0] = GenericMarshaler.FromObjInstance(a__).ToPointer();
+argOut_1[0] = GenericMarshaler.FromObjInstance(instance).ToPointer();
 return 1;
 }
 return 0;
@@ -563,19 +563,19 @@ try
 {
 // Null is accepted and returned with 1, so a null writer passes the cast, while any other
 // non-writer object gives 0.
-object a__ = GenericMarshaler.ToVarInstance(arg_0);
+object value = GenericMarshaler.ToVarInstance(arg_0);
 {
-if (a__ is null)
+if (value is null)
 {
-argOut_1[0] = GenericMarshaler.FromObjInstance(a__).ToPointer();
+argOut_1[0] = GenericMarshaler.FromObjInstance(value).ToPointer();
 return 1;
 }
 }
 {
-global::Aspose.TeX.IO.TeXStreamWriter b__ = a__ as global::Aspose.TeX.IO.TeXStreamWriter;
-if (b__ is not null)
+global::Aspose.TeX.IO.TeXStreamWriter instance = value as global::Aspose.TeX.IO.TeXStreamWriter;
+if (instance is not null)
 {
-argOut_1[0] = GenericMarshaler.FromObjInstance(b__).ToPointer();
+argOut_1[0] = GenericMarshaler.FromObjInstance(instance).ToPointer();
 return 1;
 }
 }
@@ -588,10 +588,10 @@ public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
 {
 try 
 {
-global::Aspose.TeX.IO.TeXStreamWriter a__ = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.TeX.IO.TeXStreamWriter;
-if (a__ is not null)
+global::Aspose.TeX.IO.TeXStreamWriter instance = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.TeX.IO.TeXStreamWriter;
+if (instance is not null)
 {
-argOut_1[0] = GenericMarshaler.FromObjInstance(a__).ToPointer();
+argOut_1[0] = GenericMarshaler.FromObjInstance(instance).ToPointer();
 return 1;
 }
 return 0;

@@ -1,12 +1,12 @@
 using System;
-using TerminalReader = Aspose.TeX.IO.TeXStreamReader;
+using Aspose.TeX.IO;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO;
 
 /// <summary>
-/// Static entry points the host calls for a TerminalReader. Every call catches all exceptions and
+/// Static entry points the host calls for a TeXStreamReader. Every call catches all exceptions and
 /// returns a default value, so no managed exception crosses the native boundary.
 /// </summary>
 public static class WrpCs_Terminal_3678E462
@@ -19,7 +19,7 @@ public static class WrpCs_Terminal_3678E462
     {
         try
         {
-            return ((TerminalReader)GenericMarshaler.ToObjInstance(arg_self)).Read();
+            return ((TeXStreamReader)GenericMarshaler.ToObjInstance(arg_self)).Read();
         }
         catch (PyInterruptContextException)
         {
@@ -41,7 +41,7 @@ public static class WrpCs_Terminal_3678E462
             // The host array is converted before Read runs, so a conversion failure means Read is
             // never called. Offset and count pass through unchecked and the engine's Read enforces
             // their bounds.
-            return ((TerminalReader)GenericMarshaler.ToObjInstance(arg_self)).Read(SiApiArray_A6D8D2A5.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt), arg_1, arg_2);
+            return ((TeXStreamReader)GenericMarshaler.ToObjInstance(arg_self)).Read(SiApiArray_A6D8D2A5.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt), arg_1, arg_2);
         }
         catch (PyInterruptContextException)
         {
@@ -60,7 +60,7 @@ public static class WrpCs_Terminal_3678E462
         {
             // A null result from ReadToEnd and a failure both come back as a zero pointer, so the
             // host must check for a reported error to tell them apart.
-            return GenericMarshaler.FromString(((TerminalReader)GenericMarshaler.ToObjInstance(arg_self)).ReadToEnd(), PyExceptionOrigin.PyInterrupt);
+            return GenericMarshaler.FromString(((TeXStreamReader)GenericMarshaler.ToObjInstance(arg_self)).ReadToEnd(), PyExceptionOrigin.PyInterrupt);
         }
         catch (PyInterruptContextException)
         {
@@ -79,7 +79,7 @@ public static class WrpCs_Terminal_3678E462
         {
             // ReadLine returns null at end of input, which also arrives as a zero pointer, so it
             // is indistinguishable from a failure unless an error was reported.
-            return GenericMarshaler.FromString(((TerminalReader)GenericMarshaler.ToObjInstance(arg_self)).ReadLine(), PyExceptionOrigin.PyInterrupt);
+            return GenericMarshaler.FromString(((TeXStreamReader)GenericMarshaler.ToObjInstance(arg_self)).ReadLine(), PyExceptionOrigin.PyInterrupt);
         }
         catch (PyInterruptContextException)
         {
@@ -96,7 +96,7 @@ public static class WrpCs_Terminal_3678E462
     {
         try
         {
-            ((TerminalReader)GenericMarshaler.ToObjInstance(arg_self)).Close();
+            ((TeXStreamReader)GenericMarshaler.ToObjInstance(arg_self)).Close();
         }
         catch (PyInterruptContextException)
         {
@@ -119,7 +119,7 @@ public static class WrpCs_Terminal_3678E462
             // A null variant counts as a successful cast, so the host receives a null object
             // instead of a type mismatch.
             if (variantInstance == null) { *argOut_1 = (GenericMarshaler.FromObjInstance(variantInstance)).ToPointer(); return 1; }
-            TerminalReader typeInstance = variantInstance as TerminalReader;
+            TeXStreamReader typeInstance = variantInstance as TeXStreamReader;
             if (typeInstance != null) { *argOut_1 = (GenericMarshaler.FromObjInstance(typeInstance)).ToPointer(); return 1; }
             return 0;
         }
@@ -139,7 +139,7 @@ public static class WrpCs_Terminal_3678E462
         try
         {
             // Unlike CastTo, a null here goes through ToNotNullInstance rather than mapping to 1.
-            TerminalReader typeInstance = GenericMarshaler.ToNotNullInstance(arg_0) as TerminalReader;
+            TeXStreamReader typeInstance = GenericMarshaler.ToNotNullInstance(arg_0) as TeXStreamReader;
             if (typeInstance != null) { *argOut_1 = (GenericMarshaler.FromObjInstance(typeInstance)).ToPointer(); return 1; }
             return 0;
         }
@@ -158,7 +158,7 @@ public static class WrpCs_Terminal_3678E462
     {
         try
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is TerminalReader))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is TeXStreamReader))
                 return 0;
             return 1;
         }
@@ -181,7 +181,7 @@ public static class WrpCs_Terminal_3678E462
     {
         try
         {
-            *argOut_1 = (GenericMarshaler.FromObjInstance((TerminalReader)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+            *argOut_1 = (GenericMarshaler.FromObjInstance((TeXStreamReader)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)
@@ -202,7 +202,7 @@ public static class WrpCs_Terminal_3678E462
     {
         try
         {
-            *argOut_0 = (GenericMarshaler.FromObjInstance(typeof(TerminalReader))).ToPointer();
+            *argOut_0 = (GenericMarshaler.FromObjInstance(typeof(TeXStreamReader))).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

@@ -1,13 +1,13 @@
 using System;
 using System.Runtime.InteropServices;
-using TerminalWriter = Aspose.TeX.IO.TeXStreamWriter;
+using Aspose.TeX.IO;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO;
 
 /// <summary>
-/// Static entry points the host calls for a TerminalWriter. Each overload is catch-all, void, and
+/// Static entry points the host calls for a TeXStreamWriter. Each overload is catch-all, void, and
 /// reports failures through ExchangeHost only, so the host has no return code to check.
 /// </summary>
 public static class WrpCs_Terminal_F4F59740
@@ -16,7 +16,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            ((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteLine();
+            ((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteLine();
         }
         catch (PyInterruptContextException)
         {
@@ -34,7 +34,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            ((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteLine(arg_0);
+            ((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteLine(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -49,7 +49,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            ((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteLine(GenericMarshaler.ToString(arg_0));
+            ((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteLine(GenericMarshaler.ToString(arg_0));
         }
         catch (PyInterruptContextException)
         {
@@ -68,7 +68,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            ((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteLine(Convert.ToChar(arg_0));
+            ((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteLine(Convert.ToChar(arg_0));
         }
         catch (PyInterruptContextException)
         {
@@ -87,7 +87,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            ((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteLine(SiApiArray_A6D8D2A5.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
+            ((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteLine(SiApiArray_A6D8D2A5.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
         }
         catch (PyInterruptContextException)
         {
@@ -106,7 +106,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            ((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteLine(GenericMarshaler.ToDecimal(arg_0));
+            ((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteLine(GenericMarshaler.ToDecimal(arg_0));
         }
         catch (PyInterruptContextException)
         {
@@ -121,7 +121,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            ((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteLine(arg_0);
+            ((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteLine(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -140,7 +140,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            ((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteLine(arg_0);
+            ((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteLine(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -155,7 +155,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            ((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteLine(arg_0);
+            ((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteLine(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -170,7 +170,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            ((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteLine(arg_0);
+            ((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteLine(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -185,7 +185,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            ((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteLine(arg_0);
+            ((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteLine(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -200,7 +200,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            ((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteLine(arg_0);
+            ((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteLine(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -218,7 +218,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            ((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(arg_0);
+            ((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -236,7 +236,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            ((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(Convert.ToChar(arg_0));
+            ((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(Convert.ToChar(arg_0));
         }
         catch (PyInterruptContextException)
         {
@@ -251,7 +251,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            ((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(GenericMarshaler.ToString(arg_0));
+            ((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(GenericMarshaler.ToString(arg_0));
         }
         catch (PyInterruptContextException)
         {
@@ -266,7 +266,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            ((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(SiApiArray_A6D8D2A5.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
+            ((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(SiApiArray_A6D8D2A5.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
         }
         catch (PyInterruptContextException)
         {
@@ -284,7 +284,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            ((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(GenericMarshaler.ToDecimal(arg_0));
+            ((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(GenericMarshaler.ToDecimal(arg_0));
         }
         catch (PyInterruptContextException)
         {
@@ -299,7 +299,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            ((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(arg_0);
+            ((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -314,7 +314,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            ((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(arg_0);
+            ((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -329,7 +329,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            ((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(arg_0);
+            ((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -344,7 +344,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            ((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(arg_0);
+            ((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -359,7 +359,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            ((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(arg_0);
+            ((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -374,7 +374,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            ((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(arg_0);
+            ((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -393,7 +393,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            ((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).Flush();
+            ((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).Flush();
         }
         catch (PyInterruptContextException)
         {
@@ -408,7 +408,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            ((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).Close();
+            ((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).Close();
         }
         catch (PyInterruptContextException)
         {
@@ -425,7 +425,7 @@ public static class WrpCs_Terminal_F4F59740
         {
             // The Encoding is converted into the host's codec form. A zero pointer means either a
             // null result or a reported error.
-            return StrCodeWrapper.FromEncoding(((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).Encoding, PyExceptionOrigin.PyInterrupt);
+            return StrCodeWrapper.FromEncoding(((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).Encoding, PyExceptionOrigin.PyInterrupt);
         }
         catch (PyInterruptContextException)
         {
@@ -444,7 +444,7 @@ public static class WrpCs_Terminal_F4F59740
         {
             // NewLine is returned as a host string, the terminator that the WriteLine overloads
             // append.
-            return GenericMarshaler.FromString(((TerminalWriter)GenericMarshaler.ToObjInstance(arg_self)).NewLine, PyExceptionOrigin.PyInterrupt);
+            return GenericMarshaler.FromString(((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).NewLine, PyExceptionOrigin.PyInterrupt);
         }
         catch (PyInterruptContextException)
         {
@@ -468,7 +468,7 @@ public static class WrpCs_Terminal_F4F59740
             object variantInstance = GenericMarshaler.ToVarInstance(arg_0);
             // A null is accepted as a successful cast with a null result.
             if (variantInstance == null) { *argOut_1 = (GenericMarshaler.FromObjInstance(variantInstance)).ToPointer(); return 1; }
-            TerminalWriter typeInstance = variantInstance as TerminalWriter;
+            TeXStreamWriter typeInstance = variantInstance as TeXStreamWriter;
             if (typeInstance != null) { *argOut_1 = (GenericMarshaler.FromObjInstance(typeInstance)).ToPointer(); return 1; }
             return 0;
         }
@@ -488,7 +488,7 @@ public static class WrpCs_Terminal_F4F59740
         try
         {
             // Non-null input is required. A mismatch returns 0 without reporting an error.
-            TerminalWriter typeInstance = GenericMarshaler.ToNotNullInstance(arg_0) as TerminalWriter;
+            TeXStreamWriter typeInstance = GenericMarshaler.ToNotNullInstance(arg_0) as TeXStreamWriter;
             if (typeInstance != null) { *argOut_1 = (GenericMarshaler.FromObjInstance(typeInstance)).ToPointer(); return 1; }
             return 0;
         }
@@ -507,7 +507,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is TerminalWriter))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is TeXStreamWriter))
                 return 0;
             return 1;
         }
@@ -529,7 +529,7 @@ public static class WrpCs_Terminal_F4F59740
     {
         try
         {
-            *argOut_1 = (GenericMarshaler.FromObjInstance((TerminalWriter)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+            *argOut_1 = (GenericMarshaler.FromObjInstance((TeXStreamWriter)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)
@@ -544,14 +544,14 @@ public static class WrpCs_Terminal_F4F59740
     }
 
     /// <summary>
-    /// The result is the TerminalWriter type object, written to argOut_0, and 1 is returned on
+    /// The result is the TeXStreamWriter type object, written to argOut_0, and 1 is returned on
     /// success.
     /// </summary>
     public static unsafe int btp_TypeOf(void** argOut_0)
     {
         try
         {
-            *argOut_0 = (GenericMarshaler.FromObjInstance(typeof(TerminalWriter))).ToPointer();
+            *argOut_0 = (GenericMarshaler.FromObjInstance(typeof(TeXStreamWriter))).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)
