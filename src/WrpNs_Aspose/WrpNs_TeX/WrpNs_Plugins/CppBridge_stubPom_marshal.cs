@@ -1,16 +1,10 @@
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
 {
-    using System;
-    using System.Runtime.CompilerServices;
     using System.Collections.Generic;
-    using System.Drawing.Imaging;
-    using System.Security.Cryptography.X509Certificates;
-    using System.Diagnostics.CodeAnalysis;
 
     using Aspose.WrpGen.Interop;
 
     using X_AsposeDs = Aspose.TeX.Plugins;
-    using AsposeDs = Aspose.TeX;
 
     public static class WrpCs_PngMathR_D692FAE7
     {
@@ -1039,17 +1033,9 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
 }
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 {
-    using System;
-    using System.Runtime.CompilerServices;
-    using System.Collections.Generic;
-    using System.Drawing.Imaging;
-    using System.Security.Cryptography.X509Certificates;
-    using System.Diagnostics.CodeAnalysis;
-
     using Aspose.WrpGen.Interop;
 
     using X_AsposeDs = Aspose.TeX.IO;
-    using AsposeDs = Aspose.TeX;
 
     /// <summary>
     /// Interface wrapper: there is no constructor or btp_ReInterpretObj, and its cast methods take

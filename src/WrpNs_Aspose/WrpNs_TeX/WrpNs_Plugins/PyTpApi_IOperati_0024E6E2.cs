@@ -2,7 +2,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
 {
     using System;
     using System.Runtime.InteropServices;
-    using System.Security;
 
     using Aspose.WrpGen.Interop;
 

@@ -1,9 +1,6 @@
 using System;
-using _Smart = System.Runtime.InteropServices.ComTypes;
-using pAmV = Aspose.WrpGen.Interop.VariantArg;
-using pAmGM = Aspose.WrpGen.Interop.GenericMarshaler;
-using pAmEW = Aspose.WrpGen.Interop;
-using pT = Aspose.TeX.Plugins.IDataSource;
+using Aspose.WrpGen.Interop;
+using Aspose.TeX.Plugins;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
 {
@@ -20,73 +17,73 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
         {
             try
             {
-                pT _1 = (pT)pAmGM.ToObjInstance(self);
-                int _2 = (int)_1.DataType;
-                return _2;
+                IDataSource instance = (IDataSource)GenericMarshaler.ToObjInstance(self);
+                int value = (int)instance.DataType;
+                return value;
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return ((int)0); }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return ((int)0); }
+            catch (PyInterruptContextException _Interrupt) { return 0; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return 0; }
         }
 
         /// <summary>
         /// Returns 1 on success, 0 when the object is not this interface, and -1 when an exception
         /// was caught, so callers must treat -1 apart from a plain mismatch.
         /// </summary>
-        public static unsafe int btp_CastTo(pAmV* iarg_0, nint* oarg_1)
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
         {
             try
             {
-                object _iarg_0_Source = pAmGM.ToDualGensInstance(iarg_0);
+                object _iarg_0_Source = GenericMarshaler.ToDualGensInstance(iarg_0);
                 // A null source counts as a successful cast and is passed through as a null
                 // handle, unlike the CastAs path, which rejects null.
-                if (_iarg_0_Source == null) { *oarg_1 = pAmGM.FromObjInstance(_iarg_0_Source); return ((int)1); }
-                pT _Target = _iarg_0_Source as pT;
-                if (_Target != null) { *oarg_1 = pAmGM.FromObjInstance(_Target); return ((int)1); }
-                return ((int)0);
+                if (_iarg_0_Source == null) { *oarg_1 = GenericMarshaler.FromObjInstance(_iarg_0_Source); return 1; }
+                IDataSource _Target = _iarg_0_Source as IDataSource;
+                if (_Target != null) { *oarg_1 = GenericMarshaler.FromObjInstance(_Target); return 1; }
+                return 0;
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return ((int)(-1)); }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return ((int)(-1)); }
+            catch (PyInterruptContextException _Interrupt) { return -1; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return -1; }
         }
 
         /// <summary>
         /// Unlike CastTo, the source must not be null; an exception raised for null ends in the
         /// catch and returns -1.
         /// </summary>
-        public static unsafe int btp_CastAs(pAmV* iarg_0, nint* oarg_1)
+        public static unsafe int btp_CastAs(VariantArg* iarg_0, nint* oarg_1)
         {
             try
             {
-                pT _Target = pAmGM.ToDualGensNotNullInstance(iarg_0) as pT;
-                if (_Target != null) { *oarg_1 = pAmGM.FromObjInstance(_Target); return ((int)1); }
-                return ((int)0);
+                IDataSource _Target = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as IDataSource;
+                if (_Target != null) { *oarg_1 = GenericMarshaler.FromObjInstance(_Target); return 1; }
+                return 0;
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return ((int)(-1)); }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return ((int)(-1)); }
+            catch (PyInterruptContextException _Interrupt) { return -1; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return -1; }
         }
 
         /// <summary>
         /// Errors are reported to the host, and -1 is returned.
         /// </summary>
-        public static unsafe int btp_IsAssignable(pAmV* iarg_0)
+        public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
             try
             {
-                if ((pAmGM.ToDualGensNotNullInstance(iarg_0) is pT)) { return ((int)1); }
-                else { return ((int)0); }
+                if ((GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IDataSource)) { return 1; }
+                else { return 0; }
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return ((int)(-1)); }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return ((int)(-1)); }
+            catch (PyInterruptContextException _Interrupt) { return -1; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return -1; }
         }
 
         public static unsafe int btp_TypeOf(nint* oarg_0)
         {
             try
             {
-                *oarg_0 = pAmGM.FromObjInstance(typeof(pT));
-                return ((int)1);
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(IDataSource));
+                return 1;
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return ((int)0); }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return ((int)0); }
+            catch (PyInterruptContextException _Interrupt) { return 0; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return 0; }
         }
 
         /// <summary>
@@ -97,12 +94,12 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
         {
             try
             {
-                pT _1 = (pT)pAmGM.ToObjInstance(self);
-                *oarg_0 = pAmGM.FromObjInstance(((Object)_1).GetType());
-                return ((int)1);
+                IDataSource instance = (IDataSource)GenericMarshaler.ToObjInstance(self);
+                *oarg_0 = GenericMarshaler.FromObjInstance(instance.GetType());
+                return 1;
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return ((int)0); }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return ((int)0); }
+            catch (PyInterruptContextException _Interrupt) { return 0; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return 0; }
         }
 
         /// <summary>
@@ -113,10 +110,10 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
         {
             try
             {
-                return pAmGM.FromObjInstance(new Func<Object>(() => { return new RwpCs_IDataSou_21FA7880(); }));
+                return GenericMarshaler.FromObjInstance(new Func<Object>(() => { return new RwpCs_IDataSou_21FA7880(); }));
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return ((nint)0); }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return ((nint)0); }
+            catch (PyInterruptContextException _Interrupt) { return 0; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return 0; }
         }
     }
 }

@@ -1,10 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
-using _Smart = System.Runtime.InteropServices.ComTypes;
-using pAmV = Aspose.WrpGen.Interop.VariantArg;
-using pAmGM = Aspose.WrpGen.Interop.GenericMarshaler;
-using pAmEW = Aspose.WrpGen.Interop;
-using pT = Aspose.TeX.Plugins.IOperationResult;
+using Aspose.WrpGen.Interop;
+using Aspose.TeX.Plugins;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
 {
@@ -21,34 +18,34 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
         {
             try
             {
-                pT _1 = (pT)pAmGM.ToObjInstance(self);
-                string _2 = _1.ToFile();
+                IOperationResult instance = (IOperationResult)GenericMarshaler.ToObjInstance(self);
+                string value = instance.ToFile();
                 // The interrupt origin tells the marshaler how to raise a host-side interrupt,
                 // which ends up in the first catch clause.
-                nint _3 = pAmGM.FromString(_2, pAmEW.PyExceptionOrigin.PyInterrupt);
-                return _3;
+                nint result = GenericMarshaler.FromString(value, PyExceptionOrigin.PyInterrupt);
+                return result;
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return ((nint)0); }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return ((nint)0); }
+            catch (PyInterruptContextException _Interrupt) { return 0; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return 0; }
         }
 
         /// <summary>
         /// On failure this returns a default variant instead of a handle, so callers must check the
         /// variant and not a pointer value.
         /// </summary>
-        public static pAmV call_000_ToStream(nint self)
+        public static VariantArg call_000_ToStream(nint self)
         {
             try
             {
-                pT _1 = (pT)pAmGM.ToObjInstance(self);
-                var _2 = _1.ToStream();
+                IOperationResult instance = (IOperationResult)GenericMarshaler.ToObjInstance(self);
+                var value = instance.ToStream();
                 // The stream is marshaled through the twin-origin path, unlike the plain object
                 // results elsewhere in this class.
-                pAmV _3 = pAmGM.FromTwinOrgnInstance(_2);
-                return _3;
+                VariantArg result = GenericMarshaler.FromTwinOrgnInstance(value);
+                return result;
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return default(pAmV); }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return default(pAmV); }
+            catch (PyInterruptContextException _Interrupt) { return default(VariantArg); }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return default(VariantArg); }
         }
 
         /// <summary>
@@ -60,14 +57,14 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
         {
             try
             {
-                pT _1 = (pT)pAmGM.ToObjInstance(self);
+                IOperationResult instance = (IOperationResult)GenericMarshaler.ToObjInstance(self);
                 // A failure returns false, which looks the same as a real false, so these flags
                 // are only meaningful when no exception was reported.
-                bool _2 = _1.IsFile;
-                return _2;
+                bool value = instance.IsFile;
+                return value;
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return false; }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return false; }
+            catch (PyInterruptContextException _Interrupt) { return false; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return false; }
         }
 
         [return: MarshalAs(UnmanagedType.I1)]
@@ -75,12 +72,12 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
         {
             try
             {
-                pT _1 = (pT)pAmGM.ToObjInstance(self);
-                bool _2 = _1.IsStream;
-                return _2;
+                IOperationResult instance = (IOperationResult)GenericMarshaler.ToObjInstance(self);
+                bool value = instance.IsStream;
+                return value;
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return false; }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return false; }
+            catch (PyInterruptContextException _Interrupt) { return false; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return false; }
         }
 
         [return: MarshalAs(UnmanagedType.I1)]
@@ -88,12 +85,12 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
         {
             try
             {
-                pT _1 = (pT)pAmGM.ToObjInstance(self);
-                bool _2 = _1.IsString;
-                return _2;
+                IOperationResult instance = (IOperationResult)GenericMarshaler.ToObjInstance(self);
+                bool value = instance.IsString;
+                return value;
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return false; }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return false; }
+            catch (PyInterruptContextException _Interrupt) { return false; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return false; }
         }
 
         [return: MarshalAs(UnmanagedType.I1)]
@@ -101,12 +98,12 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
         {
             try
             {
-                pT _1 = (pT)pAmGM.ToObjInstance(self);
-                bool _2 = _1.IsByteArray;
-                return _2;
+                IOperationResult instance = (IOperationResult)GenericMarshaler.ToObjInstance(self);
+                bool value = instance.IsByteArray;
+                return value;
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return false; }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return false; }
+            catch (PyInterruptContextException _Interrupt) { return false; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return false; }
         }
 
         /// <summary>
@@ -117,72 +114,72 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
         {
             try
             {
-                pT _1 = (pT)pAmGM.ToObjInstance(self);
-                object _2 = _1.Data;
-                nint _3 = pAmEW.VariantMarshaler.FromVariant(_2, pAmEW.PyExceptionOrigin.PyInterrupt);
-                return _3;
+                IOperationResult instance = (IOperationResult)GenericMarshaler.ToObjInstance(self);
+                object value = instance.Data;
+                nint result = VariantMarshaler.FromVariant(value, PyExceptionOrigin.PyInterrupt);
+                return result;
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return ((nint)0); }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return ((nint)0); }
+            catch (PyInterruptContextException _Interrupt) { return 0; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return 0; }
         }
 
         /// <summary>
         /// Returns 1 for a cast or a null source, 0 for a type mismatch, and -1 when an exception
         /// was caught.
         /// </summary>
-        public static unsafe int btp_CastTo(pAmV* iarg_0, nint* oarg_1)
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
         {
             try
             {
-                object _iarg_0_Source = pAmGM.ToDualGensInstance(iarg_0);
-                if (_iarg_0_Source == null) { *oarg_1 = pAmGM.FromObjInstance(_iarg_0_Source); return ((int)1); }
-                pT _Target = _iarg_0_Source as pT;
-                if (_Target != null) { *oarg_1 = pAmGM.FromObjInstance(_Target); return ((int)1); }
-                return ((int)0);
+                object _iarg_0_Source = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (_iarg_0_Source == null) { *oarg_1 = GenericMarshaler.FromObjInstance(_iarg_0_Source); return 1; }
+                IOperationResult _Target = _iarg_0_Source as IOperationResult;
+                if (_Target != null) { *oarg_1 = GenericMarshaler.FromObjInstance(_Target); return 1; }
+                return 0;
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return ((int)(-1)); }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return ((int)(-1)); }
+            catch (PyInterruptContextException _Interrupt) { return -1; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return -1; }
         }
 
         /// <summary>
         /// A null argument is rejected here, so the result is 1 or 0 only for non-null input and -1
         /// otherwise.
         /// </summary>
-        public static unsafe int btp_CastAs(pAmV* iarg_0, nint* oarg_1)
+        public static unsafe int btp_CastAs(VariantArg* iarg_0, nint* oarg_1)
         {
             try
             {
-                pT _Target = pAmGM.ToDualGensNotNullInstance(iarg_0) as pT;
-                if (_Target != null) { *oarg_1 = pAmGM.FromObjInstance(_Target); return ((int)1); }
-                return ((int)0);
+                IOperationResult _Target = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as IOperationResult;
+                if (_Target != null) { *oarg_1 = GenericMarshaler.FromObjInstance(_Target); return 1; }
+                return 0;
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return ((int)(-1)); }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return ((int)(-1)); }
+            catch (PyInterruptContextException _Interrupt) { return -1; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return -1; }
         }
 
         /// <summary>
         /// Errors are reported to the host, and -1 is returned.
         /// </summary>
-        public static unsafe int btp_IsAssignable(pAmV* iarg_0)
+        public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
             try
             {
-                if ((pAmGM.ToDualGensNotNullInstance(iarg_0) is pT)) { return ((int)1); }
-                else { return ((int)0); }
+                if ((GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IOperationResult)) { return 1; }
+                else { return 0; }
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return ((int)(-1)); }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return ((int)(-1)); }
+            catch (PyInterruptContextException _Interrupt) { return -1; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return -1; }
         }
 
         public static unsafe int btp_TypeOf(nint* oarg_0)
         {
             try
             {
-                *oarg_0 = pAmGM.FromObjInstance(typeof(pT));
-                return ((int)1);
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(IOperationResult));
+                return 1;
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return ((int)0); }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return ((int)0); }
+            catch (PyInterruptContextException _Interrupt) { return 0; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return 0; }
         }
 
         /// <summary>
@@ -192,12 +189,12 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
         {
             try
             {
-                pT _1 = (pT)pAmGM.ToObjInstance(self);
-                *oarg_0 = pAmGM.FromObjInstance(((Object)_1).GetType());
-                return ((int)1);
+                IOperationResult instance = (IOperationResult)GenericMarshaler.ToObjInstance(self);
+                *oarg_0 = GenericMarshaler.FromObjInstance(instance.GetType());
+                return 1;
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return ((int)0); }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return ((int)0); }
+            catch (PyInterruptContextException _Interrupt) { return 0; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return 0; }
         }
 
         /// <summary>
@@ -207,10 +204,10 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
         {
             try
             {
-                return pAmGM.FromObjInstance(new Func<Object>(() => { return new RwpCs_IOperati_0024E6E2(); }));
+                return GenericMarshaler.FromObjInstance(new Func<Object>(() => { return new RwpCs_IOperati_0024E6E2(); }));
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return ((nint)0); }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return ((nint)0); }
+            catch (PyInterruptContextException _Interrupt) { return 0; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return 0; }
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 
 using Aspose.WrpGen.Interop;
-using Color = System.Drawing.Color;
 
 using Aspose.TeX.Plugins;
 
@@ -29,7 +28,7 @@ public static class WrpCs_IPlugin_63837E0A
     var varObj = GenericMarshaler.ToVarInstance(arg_0);
     // A null argument counts as a successful cast: null converts to any reference type, so 1 is
     // returned with a null handle.
-    if (varObj == ((object)((IPlugin)null)))
+    if (varObj == null)
     { *argOut_1 = GenericMarshaler.FromObjInstance(varObj).ToPointer(); return 1; }
     var tObj1 = varObj as IPlugin;
     if (tObj1 != null)

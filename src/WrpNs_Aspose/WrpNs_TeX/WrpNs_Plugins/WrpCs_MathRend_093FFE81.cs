@@ -1,10 +1,6 @@
 using System;
-using System.Collections.Generic;
-using _Smart = System.Runtime.InteropServices.ComTypes;
-using pAmV = Aspose.WrpGen.Interop.VariantArg;
-using pAmGM = Aspose.WrpGen.Interop.GenericMarshaler;
-using pAmEW = Aspose.WrpGen.Interop;
-using pT = Aspose.TeX.Plugins.MathRendererPluginOptions;
+using Aspose.WrpGen.Interop;
+using Aspose.TeX.Plugins;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
 {
@@ -17,33 +13,33 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
         /// Returns nothing, so a failure is visible to the host only through the reported exception
         /// or an interrupt.
         /// </summary>
-        public static unsafe void call_000_AddInputDataSource(nint self, pAmV* iarg_0)
+        public static unsafe void call_000_AddInputDataSource(nint self, VariantArg* iarg_0)
         {
             try
             {
-                pT _1 = (pT)pAmGM.ToObjInstance(self);
+                MathRendererPluginOptions instance = (MathRendererPluginOptions)GenericMarshaler.ToObjInstance(self);
                 // The source is converted with the reverse data-source wrapper, so
                 // host-implemented sources can be added.
-                Aspose.TeX.Plugins.IDataSource _2 = pAmGM.ToTwinOrgnInstance<Aspose.TeX.Plugins.IDataSource, RwpCs_IDataSou_21FA7880>(iarg_0);
-                _1.AddInputDataSource(_2);
+                Aspose.TeX.Plugins.IDataSource value = GenericMarshaler.ToTwinOrgnInstance<Aspose.TeX.Plugins.IDataSource, RwpCs_IDataSou_21FA7880>(iarg_0);
+                instance.AddInputDataSource(value);
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); }
+            catch (PyInterruptContextException _Interrupt) { }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); }
         }
 
         /// <summary>
         /// Outputs also use the data-source interface; failures are only reported, never returned.
         /// </summary>
-        public static unsafe void call_000_AddOutputDataTarget(nint self, pAmV* iarg_0)
+        public static unsafe void call_000_AddOutputDataTarget(nint self, VariantArg* iarg_0)
         {
             try
             {
-                pT _1 = (pT)pAmGM.ToObjInstance(self);
-                Aspose.TeX.Plugins.IDataSource _2 = pAmGM.ToTwinOrgnInstance<Aspose.TeX.Plugins.IDataSource, RwpCs_IDataSou_21FA7880>(iarg_0);
-                _1.AddOutputDataTarget(_2);
+                MathRendererPluginOptions instance = (MathRendererPluginOptions)GenericMarshaler.ToObjInstance(self);
+                Aspose.TeX.Plugins.IDataSource value = GenericMarshaler.ToTwinOrgnInstance<Aspose.TeX.Plugins.IDataSource, RwpCs_IDataSou_21FA7880>(iarg_0);
+                instance.AddOutputDataTarget(value);
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); }
+            catch (PyInterruptContextException _Interrupt) { }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); }
         }
 
         /// <summary>
@@ -54,26 +50,26 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
         {
             try
             {
-                pT _1 = (pT)pAmGM.ToObjInstance(self);
-                System.Collections.Generic.IList<Aspose.TeX.Plugins.IDataSource> _2 = _1.InputDataCollection;
-                nint _3 = pAmGM.FromObjInstance(_2);
-                return _3;
+                MathRendererPluginOptions instance = (MathRendererPluginOptions)GenericMarshaler.ToObjInstance(self);
+                System.Collections.Generic.IList<Aspose.TeX.Plugins.IDataSource> value = instance.InputDataCollection;
+                nint result = GenericMarshaler.FromObjInstance(value);
+                return result;
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return ((nint)0); }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return ((nint)0); }
+            catch (PyInterruptContextException _Interrupt) { return 0; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return 0; }
         }
 
         public static nint get_OutputDataCollection(nint self)
         {
             try
             {
-                pT _1 = (pT)pAmGM.ToObjInstance(self);
-                System.Collections.Generic.IList<Aspose.TeX.Plugins.IDataSource> _2 = _1.OutputDataCollection;
-                nint _3 = pAmGM.FromObjInstance(_2);
-                return _3;
+                MathRendererPluginOptions instance = (MathRendererPluginOptions)GenericMarshaler.ToObjInstance(self);
+                System.Collections.Generic.IList<Aspose.TeX.Plugins.IDataSource> value = instance.OutputDataCollection;
+                nint result = GenericMarshaler.FromObjInstance(value);
+                return result;
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return ((nint)0); }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return ((nint)0); }
+            catch (PyInterruptContextException _Interrupt) { return 0; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return 0; }
         }
 
         /// <summary>
@@ -83,27 +79,27 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
         {
             try
             {
-                pT _1 = (pT)pAmGM.ToObjInstance(self);
-                string _2 = _1.OperationName;
-                nint _3 = pAmGM.FromString(_2, pAmEW.PyExceptionOrigin.PyInterrupt);
-                return _3;
+                MathRendererPluginOptions instance = (MathRendererPluginOptions)GenericMarshaler.ToObjInstance(self);
+                string value = instance.OperationName;
+                nint result = GenericMarshaler.FromString(value, PyExceptionOrigin.PyInterrupt);
+                return result;
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return ((nint)0); }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return ((nint)0); }
+            catch (PyInterruptContextException _Interrupt) { return 0; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return 0; }
         }
 
-        public static unsafe int btp_CastTo(pAmV* iarg_0, nint* oarg_1)
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
         {
             try
             {
-                object _iarg_0_Source = pAmGM.ToDualGensInstance(iarg_0);
-                if (_iarg_0_Source == null) { *oarg_1 = pAmGM.FromObjInstance(_iarg_0_Source); return ((int)1); }
-                pT _Target = _iarg_0_Source as pT;
-                if (_Target != null) { *oarg_1 = pAmGM.FromObjInstance(_Target); return ((int)1); }
-                return ((int)0);
+                object _iarg_0_Source = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (_iarg_0_Source == null) { *oarg_1 = GenericMarshaler.FromObjInstance(_iarg_0_Source); return 1; }
+                MathRendererPluginOptions _Target = _iarg_0_Source as MathRendererPluginOptions;
+                if (_Target != null) { *oarg_1 = GenericMarshaler.FromObjInstance(_Target); return 1; }
+                return 0;
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return ((int)(-1)); }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return ((int)(-1)); }
+            catch (PyInterruptContextException _Interrupt) { return -1; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return -1; }
         }
 
         /// <summary>
@@ -114,12 +110,12 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
         {
             try
             {
-                pT _Target = pAmGM.ToNotNullInstance(iarg_0) as pT;
-                if (_Target != null) { *oarg_1 = pAmGM.FromObjInstance(_Target); return ((int)1); }
-                return ((int)0);
+                MathRendererPluginOptions _Target = GenericMarshaler.ToNotNullInstance(iarg_0) as MathRendererPluginOptions;
+                if (_Target != null) { *oarg_1 = GenericMarshaler.FromObjInstance(_Target); return 1; }
+                return 0;
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return ((int)(-1)); }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return ((int)(-1)); }
+            catch (PyInterruptContextException _Interrupt) { return -1; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return -1; }
         }
 
         /// <summary>
@@ -129,11 +125,11 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
         {
             try
             {
-                if ((pAmGM.ToNotNullInstance(iarg_0) is pT)) { return ((int)1); }
-                else { return ((int)0); }
+                if ((GenericMarshaler.ToNotNullInstance(iarg_0) is MathRendererPluginOptions)) { return 1; }
+                else { return 0; }
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return ((int)(-1)); }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return ((int)(-1)); }
+            catch (PyInterruptContextException _Interrupt) { return -1; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return -1; }
         }
 
         /// <summary>
@@ -144,22 +140,22 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
         {
             try
             {
-                *oarg_1 = pAmGM.FromObjInstance((pT)pAmGM.ToObjInstance(iarg_0));
-                return ((int)1);
+                *oarg_1 = GenericMarshaler.FromObjInstance((MathRendererPluginOptions)GenericMarshaler.ToObjInstance(iarg_0));
+                return 1;
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return ((int)0); }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return ((int)0); }
+            catch (PyInterruptContextException _Interrupt) { return 0; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return 0; }
         }
 
         public static unsafe int btp_TypeOf(nint* oarg_0)
         {
             try
             {
-                *oarg_0 = pAmGM.FromObjInstance(typeof(pT));
-                return ((int)1);
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(MathRendererPluginOptions));
+                return 1;
             }
-            catch (pAmEW.PyInterruptContextException _Interrupt) { return ((int)0); }
-            catch (Exception _InternalError) { pAmEW.ExchangeHost.ReportException(_InternalError); return ((int)0); }
+            catch (PyInterruptContextException _Interrupt) { return 0; }
+            catch (Exception _InternalError) { ExchangeHost.ReportException(_InternalError); return 0; }
         }
     }
 }

@@ -194,7 +194,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
             try
             {
                 var fx = ((MathRendererPluginResult)GenericMarshaler.ToObjInstance(self)).Data;
-                return VariantMarshaler.FromVariant((object)fx,PyExceptionOrigin.PyInterrupt);
+                return VariantMarshaler.FromVariant(fx, PyExceptionOrigin.PyInterrupt);
 
             }
             catch(PyInterruptContextException)

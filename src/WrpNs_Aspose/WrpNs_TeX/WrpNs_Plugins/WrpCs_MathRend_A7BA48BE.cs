@@ -1,7 +1,6 @@
 using System;
 
 using Aspose.WrpGen.Interop;
-using Color = System.Drawing.Color;
 
 using Aspose.TeX.Plugins;
 
@@ -37,7 +36,7 @@ public static class WrpCs_MathRend_A7BA48BE
   { try {
     var varObj = GenericMarshaler.ToVarInstance(arg_0);
     // A null variant counts as a successful cast and yields a null handle with result 1.
-    if (varObj == ((object)((MathRendererPlugin)null)))
+    if (varObj == null)
     { *argOut_1 = GenericMarshaler.FromObjInstance(varObj).ToPointer(); return 1; }
     var tObj1 = varObj as MathRendererPlugin;
     if (tObj1 != null)

@@ -1,8 +1,6 @@
 using System;
-using System.Collections.Generic;
 
 using Aspose.WrpGen.Interop;
-using Color = System.Drawing.Color;
 
 using Aspose.TeX.Plugins;
 
@@ -57,7 +55,7 @@ public static class WrpCs_MathRend_C770EDB3
   { try {
     var varObj = GenericMarshaler.ToVarInstance(arg_0);
     // A null variant counts as a successful cast, with result 1 and a null handle.
-    if (varObj == ((object)((MathRendererPluginOptions)null)))
+    if (varObj == null)
     { *argOut_1 = GenericMarshaler.FromObjInstance(varObj).ToPointer(); return 1; }
     var tObj1 = varObj as MathRendererPluginOptions;
     if (tObj1 != null)

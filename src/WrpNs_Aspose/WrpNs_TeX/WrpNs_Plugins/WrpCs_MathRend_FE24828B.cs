@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 
 using Aspose.WrpGen.Interop;
-using Color = System.Drawing.Color;
 
 using Aspose.TeX.Plugins;
 
@@ -79,7 +78,7 @@ public static class WrpCs_MathRend_FE24828B
   { try {
     // Data is passed as a variant because its runtime type varies, for example a string or a byte
     // array as the Is* flags show; 0 after an exception.
-    return VariantMarshaler.FromVariant((object)((MathRendererPluginResult)GenericMarshaler.ToObjInstance(arg_self)).Data, PyExceptionOrigin.PyInterrupt);
+    return VariantMarshaler.FromVariant(((MathRendererPluginResult)GenericMarshaler.ToObjInstance(arg_self)).Data, PyExceptionOrigin.PyInterrupt);
   } catch (PyInterruptContextException) { return 0; } catch (Exception e) { ExchangeHost.ReportException(e); return 0; } }
 
   // unsafe bool CastTo(object var, void** argOut)
@@ -87,7 +86,7 @@ public static class WrpCs_MathRend_FE24828B
   { try {
     var varObj = GenericMarshaler.ToVarInstance(arg_0);
     // A null variant counts as a successful cast and yields a null handle with result 1.
-    if (varObj == ((object)((MathRendererPluginResult)null)))
+    if (varObj == null)
     { *argOut_1 = GenericMarshaler.FromObjInstance(varObj).ToPointer(); return 1; }
     var tObj1 = varObj as MathRendererPluginResult;
     if (tObj1 != null)

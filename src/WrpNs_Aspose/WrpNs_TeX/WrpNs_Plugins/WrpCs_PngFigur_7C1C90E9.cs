@@ -1,7 +1,6 @@
 using System;
 
 using Aspose.WrpGen.Interop;
-using Color = System.Drawing.Color;
 
 using Aspose.TeX.Plugins;
 
@@ -47,7 +46,7 @@ public static class WrpCs_PngFigur_7C1C90E9
   { try {
     var varObj = GenericMarshaler.ToVarInstance(arg_0);
     // A null variant counts as a successful cast, returning 1 with a null handle.
-    if (varObj == ((object)((PngFigureRendererPluginOptions)null)))
+    if (varObj == null)
     { *argOut_1 = GenericMarshaler.FromObjInstance(varObj).ToPointer(); return 1; }
     var tObj1 = varObj as PngFigureRendererPluginOptions;
     if (tObj1 != null)

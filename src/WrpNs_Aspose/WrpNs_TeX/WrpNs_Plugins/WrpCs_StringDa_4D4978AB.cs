@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Generic;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
 {

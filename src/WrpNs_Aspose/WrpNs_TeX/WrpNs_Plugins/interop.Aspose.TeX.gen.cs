@@ -2,19 +2,8 @@ using Aspose.TeX.Plugins;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using System;
-using System.Collections.Concurrent;
-using System.Collections.Immutable;
-using System.Drawing;
-using System.Drawing.Drawing2D;
-using System.Drawing.Imaging;
-using System.Drawing.Text;
-using System.IO;
 using System.Runtime.InteropServices;
-using System.Security.Cryptography.X509Certificates;
-using System;
-using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using System.Collections.Concurrent;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Plugins
 {
