@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.TeX.IO;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
 {

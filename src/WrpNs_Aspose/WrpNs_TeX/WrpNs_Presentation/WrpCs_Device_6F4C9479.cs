@@ -8,8 +8,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
     /// </summary>
     public static class WrpCs_Device_6F4C9479
     {
-        #region PyFuncWrapper IBridge_IDevice_07E2DDA6.IDevice
-        #region PyFuncWrapper IBridge_IDevice_07E2DDA6.IDevice.get_PageCount
         /// <summary>
         /// A wrong handle type or a failed read gives 0, which the caller cannot tell apart from a
         /// device with no pages.
@@ -30,12 +28,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
                 return 0;
             }
         }
-        #endregion PyFuncWrapper IBridge_IDevice_07E2DDA6.IDevice.get_PageCount
 
-        #endregion PyFuncWrapper IBridge_IDevice_07E2DDA6.IDevice
-
-        #region PyFuncWrapper IBridge_IDevice_07E2DDA6
-        #region PyFuncWrapper IBridge_IDevice_07E2DDA6.btp_CastTo
         /// <summary>
         /// Returns 1 for null or a device, 0 for any other type, and -1 after an error or
         /// interrupt.
@@ -44,16 +37,16 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
         {
             try
             {
-                object stack1 = (GenericMarshaler.ToVarInstance(arg_0));
-                if (stack1 == null)
+                object value = (GenericMarshaler.ToVarInstance(arg_0));
+                if (value == null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(stack1).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(value).ToPointer();
                     return 1;
                 }
-                global::Aspose.TeX.Presentation.Device tmp;
-                if ((tmp = (stack1 as global::Aspose.TeX.Presentation.Device)) != null)
+                global::Aspose.TeX.Presentation.Device instance;
+                if ((instance = (value as global::Aspose.TeX.Presentation.Device)) != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(tmp).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -68,9 +61,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
                 return -1;
             }
         }
-        #endregion PyFuncWrapper IBridge_IDevice_07E2DDA6.btp_CastTo
 
-        #region PyFuncWrapper IBridge_IDevice_07E2DDA6.btp_CastAs
         /// <summary>
         /// The input must be non-null; 0 only means the object is not a device.
         /// </summary>
@@ -78,10 +69,10 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
         {
             try
             {
-                global::Aspose.TeX.Presentation.Device tmp;
-                if ((tmp = (GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.TeX.Presentation.Device)) != null)
+                global::Aspose.TeX.Presentation.Device instance;
+                if ((instance = (GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.TeX.Presentation.Device)) != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(tmp).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -96,9 +87,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
                 return -1;
             }
         }
-        #endregion PyFuncWrapper IBridge_IDevice_07E2DDA6.btp_CastAs
 
-        #region PyFuncWrapper IBridge_IDevice_07E2DDA6.btp_IsAssignable
         /// <summary>
         /// Errors are reported to the host, and -1 is returned.
         /// </summary>
@@ -118,9 +107,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
                 return -1;
             }
         }
-        #endregion PyFuncWrapper IBridge_IDevice_07E2DDA6.btp_IsAssignable
 
-        #region PyFuncWrapper IBridge_IDevice_07E2DDA6.btp_ReInterpretObj
         /// <summary>
         /// The hard cast turns a wrong type into a reported error and a result of 0.
         /// </summary>
@@ -141,9 +128,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
                 return 0;
             }
         }
-        #endregion PyFuncWrapper IBridge_IDevice_07E2DDA6.btp_ReInterpretObj
 
-        #region PyFuncWrapper IBridge_IDevice_07E2DDA6.btp_TypeOf
         /// <summary>
         /// Gives the Type of the base device, which any device subtype is assignable to.
         /// </summary>
@@ -164,8 +149,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
                 return 0;
             }
         }
-        #endregion PyFuncWrapper IBridge_IDevice_07E2DDA6.btp_TypeOf
 
-        #endregion PyFuncWrapper IBridge_IDevice_07E2DDA6
     }
 }

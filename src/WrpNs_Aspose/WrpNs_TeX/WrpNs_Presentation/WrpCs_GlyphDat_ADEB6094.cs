@@ -213,17 +213,17 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
         {
             try
             {
-                object stack1 = (GenericMarshaler.ToVarInstance(arg_0));
+                object value = (GenericMarshaler.ToVarInstance(arg_0));
                 // A null input counts as a successful cast and yields a handle for null.
-                if (stack1 == null)
+                if (value == null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(stack1).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(value).ToPointer();
                     return 1;
                 }
-                global::Aspose.TeX.Presentation.GlyphData tmp;
-                if ((tmp = (stack1 as global::Aspose.TeX.Presentation.GlyphData)) != null)
+                global::Aspose.TeX.Presentation.GlyphData instance;
+                if ((instance = (value as global::Aspose.TeX.Presentation.GlyphData)) != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(tmp).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -248,10 +248,10 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
         {
             try
             {
-                global::Aspose.TeX.Presentation.GlyphData tmp;
-                if ((tmp = (GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.TeX.Presentation.GlyphData)) != null)
+                global::Aspose.TeX.Presentation.GlyphData instance;
+                if ((instance = (GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.TeX.Presentation.GlyphData)) != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(tmp).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
                     return 1;
                 }
                 return 0;

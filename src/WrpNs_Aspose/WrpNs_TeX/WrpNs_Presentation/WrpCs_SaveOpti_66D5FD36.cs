@@ -9,8 +9,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
     /// </summary>
     public static class WrpCs_SaveOpti_66D5FD36
     {
-        #region PyFuncWrapper IBridge_ISaveOptio_66596A43.ISaveOptions
-        #region PyFuncWrapper IBridge_ISaveOptio_66596A43.ISaveOptions.get_SubsetFonts
         /// <summary>
         /// I1 marshals the result as one byte; the native side must read exactly one byte, not a
         /// 4-byte BOOL.
@@ -34,9 +32,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
                 return false;
             }
         }
-        #endregion PyFuncWrapper IBridge_ISaveOptio_66596A43.ISaveOptions.get_SubsetFonts
 
-        #region PyFuncWrapper IBridge_ISaveOptio_66596A43.ISaveOptions.set_SubsetFonts
         /// <summary>
         /// The incoming flag is also one byte; when the cast or the setter fails the option keeps
         /// its old value and the error goes to the host.
@@ -57,9 +53,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
                 return;
             }
         }
-        #endregion PyFuncWrapper IBridge_ISaveOptio_66596A43.ISaveOptions.set_SubsetFonts
 
-        #region PyFuncWrapper IBridge_ISaveOptio_66596A43.ISaveOptions.get_RasterizeFormulas
         /// <summary>
         /// One-byte boolean, as with SubsetFonts; false is returned on any failure.
         /// </summary>
@@ -80,9 +74,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
                 return false;
             }
         }
-        #endregion PyFuncWrapper IBridge_ISaveOptio_66596A43.ISaveOptions.get_RasterizeFormulas
 
-        #region PyFuncWrapper IBridge_ISaveOptio_66596A43.ISaveOptions.set_RasterizeFormulas
         /// <summary>
         /// One-byte flag; a failed call leaves RasterizeFormulas unchanged.
         /// </summary>
@@ -102,9 +94,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
                 return;
             }
         }
-        #endregion PyFuncWrapper IBridge_ISaveOptio_66596A43.ISaveOptions.set_RasterizeFormulas
 
-        #region PyFuncWrapper IBridge_ISaveOptio_66596A43.ISaveOptions.get_RasterizeIncludedGraphics
         /// <summary>
         /// One-byte boolean; an interrupt or error reads as false.
         /// </summary>
@@ -125,9 +115,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
                 return false;
             }
         }
-        #endregion PyFuncWrapper IBridge_ISaveOptio_66596A43.ISaveOptions.get_RasterizeIncludedGraphics
 
-        #region PyFuncWrapper IBridge_ISaveOptio_66596A43.ISaveOptions.set_RasterizeIncludedGraphics
         /// <summary>
         /// One-byte flag; a failed call leaves RasterizeIncludedGraphics unchanged.
         /// </summary>
@@ -147,11 +135,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
                 return;
             }
         }
-        #endregion PyFuncWrapper IBridge_ISaveOptio_66596A43.ISaveOptions.set_RasterizeIncludedGraphics
 
-        #endregion PyFuncWrapper IBridge_ISaveOptio_66596A43.ISaveOptions
-        #region PyFuncWrapper IBridge_ISaveOptio_66596A43
-        #region PyFuncWrapper IBridge_ISaveOptio_66596A43.btp_CastTo
         /// <summary>
         /// 1 for null or save options, 0 for another type, -1 after an error or interrupt.
         /// </summary>
@@ -159,17 +143,17 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
         {
             try
             {
-                object stack1 = (GenericMarshaler.ToVarInstance(arg_0));
+                object value = (GenericMarshaler.ToVarInstance(arg_0));
                 // A null input counts as a successful cast and yields a handle for null.
-                if (stack1 == null)
+                if (value == null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(stack1).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(value).ToPointer();
                     return 1;
                 }
-                global::Aspose.TeX.Presentation.SaveOptions tmp;
-                if ((tmp = (stack1 as global::Aspose.TeX.Presentation.SaveOptions)) != null)
+                global::Aspose.TeX.Presentation.SaveOptions instance;
+                if ((instance = (value as global::Aspose.TeX.Presentation.SaveOptions)) != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(tmp).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -184,9 +168,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
                 return -1;
             }
         }
-        #endregion PyFuncWrapper IBridge_ISaveOptio_66596A43.btp_CastTo
 
-        #region PyFuncWrapper IBridge_ISaveOptio_66596A43.btp_CastAs
         /// <summary>
         /// The input must be non-null; 0 means only that the type does not match.
         /// </summary>
@@ -194,10 +176,10 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
         {
             try
             {
-                global::Aspose.TeX.Presentation.SaveOptions tmp;
-                if ((tmp = (GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.TeX.Presentation.SaveOptions)) != null)
+                global::Aspose.TeX.Presentation.SaveOptions instance;
+                if ((instance = (GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.TeX.Presentation.SaveOptions)) != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(tmp).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -212,9 +194,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
                 return -1;
             }
         }
-        #endregion PyFuncWrapper IBridge_ISaveOptio_66596A43.btp_CastAs
 
-        #region PyFuncWrapper IBridge_ISaveOptio_66596A43.btp_IsAssignable
         /// <summary>
         /// Errors are reported to the host, and -1 is returned.
         /// </summary>
@@ -234,9 +214,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
                 return -1;
             }
         }
-        #endregion PyFuncWrapper IBridge_ISaveOptio_66596A43.btp_IsAssignable
 
-        #region PyFuncWrapper IBridge_ISaveOptio_66596A43.btp_ReInterpretObj
         /// <summary>
         /// A wrong type throws on the cast and is reported, giving 0.
         /// </summary>
@@ -257,9 +235,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
                 return 0;
             }
         }
-        #endregion PyFuncWrapper IBridge_ISaveOptio_66596A43.btp_ReInterpretObj
 
-        #region PyFuncWrapper IBridge_ISaveOptio_66596A43.btp_TypeOf
         /// <summary>
         /// Gives the Type of the save options class for host-side identity checks.
         /// </summary>
@@ -280,8 +256,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
                 return 0;
             }
         }
-        #endregion PyFuncWrapper IBridge_ISaveOptio_66596A43.btp_TypeOf
 
-        #endregion PyFuncWrapper IBridge_ISaveOptio_66596A43
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.TeX.IO;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation
 {

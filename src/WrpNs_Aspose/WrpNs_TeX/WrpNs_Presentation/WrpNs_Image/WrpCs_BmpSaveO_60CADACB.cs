@@ -1,11 +1,5 @@
 using System;
-using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using Aspose.TeX;
-
-using Aspose.TeX.Presentation.Image;
-using Aspose.TeX.Presentation;
-using Aspose.PyGC;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image
 {
@@ -149,7 +143,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((object)(typeof(Aspose.TeX.Presentation.Image.BmpSaveOptions))).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.TeX.Presentation.Image.BmpSaveOptions)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

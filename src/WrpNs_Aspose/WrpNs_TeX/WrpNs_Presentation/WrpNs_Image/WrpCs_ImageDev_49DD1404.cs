@@ -1,12 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using Aspose.TeX;
-
-using Aspose.TeX.Presentation.Image;
-using Aspose.TeX.Presentation;
-using Aspose.PyGC;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image
 {
@@ -214,7 +208,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((object)(typeof(Aspose.TeX.Presentation.Image.ImageDevice))).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.TeX.Presentation.Image.ImageDevice)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

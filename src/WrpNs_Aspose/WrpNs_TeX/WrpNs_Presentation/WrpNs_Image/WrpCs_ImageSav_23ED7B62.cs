@@ -3,8 +3,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image
     using System;
     using System.Runtime.InteropServices;
     
-    using System.Security;
-    
     using Aspose.WrpGen.Interop;
 
     /// <summary>

@@ -1,17 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Aspose.TeX.Presentation.Image;
-using byte_aliased = System.Byte;
-using char_aliased = System.Char;
-using short_aliased = System.Int16;
-using int_aliased = System.Int32;
-using long_aliased = System.Int64;
-using sbyte_aliased = System.SByte;
-using ushort_aliased = System.UInt16;
-using uint_aliased = System.UInt32;
-using ulong_aliased = System.UInt64;
-using float_aliased = System.Single;
-using double_aliased = System.Double;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image
 {

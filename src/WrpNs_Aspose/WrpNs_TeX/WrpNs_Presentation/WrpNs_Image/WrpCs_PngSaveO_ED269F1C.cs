@@ -2,8 +2,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image
 {
     using System;
     
-    using System.Security;
-    
     using Aspose.WrpGen.Interop;
 
     /// <summary>
@@ -24,12 +22,12 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (IntPtr)0;
+                return 0;
             }
         }
         /// <summary>

@@ -2,8 +2,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image
 {
     using System;
     
-    using System.Security;
-    
     using Aspose.WrpGen.Interop;
 
     /// <summary>
@@ -127,7 +125,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image
             try
             {
                 global::Aspose.TeX.Presentation.Image.TiffCompression uniself = (global::Aspose.TeX.Presentation.Image.TiffCompression)self;
-                *oarg_0 = GenericMarshaler.FromObjInstance((Object)uniself);
+                *oarg_0 = GenericMarshaler.FromObjInstance(uniself);
                 return 0x1;
             }
             catch (PyInterruptContextException)

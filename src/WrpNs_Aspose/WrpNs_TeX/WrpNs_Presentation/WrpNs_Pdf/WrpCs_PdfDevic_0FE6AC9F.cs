@@ -2,7 +2,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
 {
 	using System;
 	using Aspose.WrpGen.Interop;
-	using System.Drawing;
 
 	/// <summary>
 	/// Host entry points for PdfDevice; the same error rules apply as for SvgDevice, and the device
@@ -130,7 +129,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
 					return 1;
 				}
 				global::Aspose.TeX.Presentation.Pdf.PdfDevice aInst = obj as global::Aspose.TeX.Presentation.Pdf.PdfDevice;
-				if ((object)aInst != null)
+				if (aInst != null)
 				{
 					*oarg_1 = GenericMarshaler.FromObjInstance(aInst);
 					return 1;
@@ -154,7 +153,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
 			try
 			{
 				global::Aspose.TeX.Presentation.Pdf.PdfDevice aInst = GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.TeX.Presentation.Pdf.PdfDevice;
-				if ((object)aInst != null)
+				if (aInst != null)
 				{
 					*oarg_1 = GenericMarshaler.FromObjInstance(aInst);
 					return 1;

@@ -122,14 +122,14 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int32)0;
+				return 0;
 			}
 			catch (Exception exc)
 			{
 				ExchangeHost.ReportException(exc);
 			}
 
-			return (Int32)0;
+			return 0;
 		}
 		#endregion Methods
 

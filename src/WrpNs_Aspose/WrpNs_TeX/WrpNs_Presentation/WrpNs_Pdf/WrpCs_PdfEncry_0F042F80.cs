@@ -108,7 +108,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
 			try
 			{
 				Aspose.TeX.Presentation.Pdf.PdfEncryptionAlgorithm enum_obj = (global::Aspose.TeX.Presentation.Pdf.PdfEncryptionAlgorithm)self;
-				*oarg_0 = GenericMarshaler.FromObjInstance((object)enum_obj);
+				*oarg_0 = GenericMarshaler.FromObjInstance(enum_obj);
 				return 1;
 			}
 			catch (PyInterruptContextException)

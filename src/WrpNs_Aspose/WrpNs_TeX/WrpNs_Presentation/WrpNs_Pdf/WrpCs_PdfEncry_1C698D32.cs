@@ -131,14 +131,14 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int32)0;
+				return 0;
 			}
 			catch (Exception exc)
 			{
 				ExchangeHost.ReportException(exc);
 			}
 
-			return (Int32)0;
+			return 0;
 		}
 
 		/// <summary>
@@ -173,14 +173,14 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int32)0;
+				return 0;
 			}
 			catch (Exception exc)
 			{
 				ExchangeHost.ReportException(exc);
 			}
 
-			return (Int32)0;
+			return 0;
 		}
 
 		/// <summary>

@@ -194,7 +194,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
 					return 1;
 				}
 				global::Aspose.TeX.Presentation.Pdf.PdfEncryptionDetails aInst = obj as global::Aspose.TeX.Presentation.Pdf.PdfEncryptionDetails;
-				if ((object)aInst != null)
+				if (aInst != null)
 				{
 					*oarg_1 = GenericMarshaler.FromObjInstance(aInst);
 					return 1;
@@ -218,7 +218,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
 			try
 			{
 				global::Aspose.TeX.Presentation.Pdf.PdfEncryptionDetails aInst = GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.TeX.Presentation.Pdf.PdfEncryptionDetails;
-				if ((object)aInst != null)
+				if (aInst != null)
 				{
 					*oarg_1 = GenericMarshaler.FromObjInstance(aInst);
 					return 1;

@@ -1,11 +1,5 @@
 using System;
-using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using Aspose.TeX;
-
-using Aspose.TeX.Presentation.Pdf;
-using Aspose.TeX.Presentation;
-using Aspose.PyGC;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
 {
@@ -124,7 +118,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((object)((Aspose.TeX.Presentation.Pdf.PdfImageCompression)arg_self)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance((Aspose.TeX.Presentation.Pdf.PdfImageCompression)arg_self).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -143,7 +137,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((object)(typeof(Aspose.TeX.Presentation.Pdf.PdfImageCompression))).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.TeX.Presentation.Pdf.PdfImageCompression)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -165,7 +159,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((object)(((Aspose.TeX.Presentation.Pdf.PdfImageCompression)arg_self).GetType())).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(((Aspose.TeX.Presentation.Pdf.PdfImageCompression)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -1,11 +1,5 @@
 using System;
-using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using Aspose.TeX;
-
-using Aspose.TeX.Presentation.Pdf;
-using Aspose.TeX.Presentation;
-using Aspose.PyGC;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
 {
@@ -381,7 +375,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((object)(typeof(Aspose.TeX.Presentation.Pdf.PdfSaveOptions))).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.TeX.Presentation.Pdf.PdfSaveOptions)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -1,11 +1,5 @@
 using System;
-using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using Aspose.TeX;
-
-using Aspose.TeX.Presentation.Pdf;
-using Aspose.TeX.Presentation;
-using Aspose.PyGC;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
 {
@@ -123,7 +117,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((object)((Aspose.TeX.Presentation.Pdf.PdfTextCompression)arg_self)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance((Aspose.TeX.Presentation.Pdf.PdfTextCompression)arg_self).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -142,7 +136,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((object)(typeof(Aspose.TeX.Presentation.Pdf.PdfTextCompression))).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.TeX.Presentation.Pdf.PdfTextCompression)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -164,7 +158,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((object)(((Aspose.TeX.Presentation.Pdf.PdfTextCompression)arg_self).GetType())).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(((Aspose.TeX.Presentation.Pdf.PdfTextCompression)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

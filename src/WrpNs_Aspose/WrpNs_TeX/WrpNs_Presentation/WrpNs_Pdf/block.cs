@@ -12,12 +12,11 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf {
         public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* iarg_0, int* oarg_1) {
             try {
                 object source = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
-                object __content__314 = source;
                 // An enum is a value type, so no null branch is needed here. A null source fails
                 // the "is" test and yields 0.
-                if (__content__314 is global::Aspose.TeX.Presentation.Pdf.PdfImageCompression) {
-                    global::Aspose.TeX.Presentation.Pdf.PdfImageCompression val313 = (global::Aspose.TeX.Presentation.Pdf.PdfImageCompression)__content__314;
-                    (*oarg_1) = ((int)val313);
+                if (source is global::Aspose.TeX.Presentation.Pdf.PdfImageCompression) {
+                    global::Aspose.TeX.Presentation.Pdf.PdfImageCompression value = (global::Aspose.TeX.Presentation.Pdf.PdfImageCompression)source;
+                    (*oarg_1) = ((int)value);
                     return 1;
                 } else {
                     return 0;
@@ -36,10 +35,9 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf {
         public static unsafe int btp_CastAs(System.IntPtr iarg_0, int* oarg_1) {
             try {
                 object target = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
-                object __content__314 = target;
-                if (__content__314 is global::Aspose.TeX.Presentation.Pdf.PdfImageCompression) {
-                    global::Aspose.TeX.Presentation.Pdf.PdfImageCompression val313 = (global::Aspose.TeX.Presentation.Pdf.PdfImageCompression)__content__314;
-                    (*oarg_1) = ((int)val313);
+                if (target is global::Aspose.TeX.Presentation.Pdf.PdfImageCompression) {
+                    global::Aspose.TeX.Presentation.Pdf.PdfImageCompression value = (global::Aspose.TeX.Presentation.Pdf.PdfImageCompression)target;
+                    (*oarg_1) = ((int)value);
                     return 1;
                 } else {
                     return 0;
@@ -86,7 +84,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf {
         public static unsafe int btp_AsUniEnum(int self, System.IntPtr* oarg_0) {
             try {
                 global::Aspose.TeX.Presentation.Pdf.PdfImageCompression isrc = ((global::Aspose.TeX.Presentation.Pdf.PdfImageCompression)self);
-                (*oarg_0) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((object)isrc));
+                (*oarg_0) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(isrc);
                 return 1;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException _across_0) {
                 return 0;
@@ -112,7 +110,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf {
         public static unsafe int btp_GetType(int self, System.IntPtr* oarg_0) {
             try {
                 global::Aspose.TeX.Presentation.Pdf.PdfImageCompression isrc = ((global::Aspose.TeX.Presentation.Pdf.PdfImageCompression)self);
-                (*oarg_0) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((object)isrc).GetType());
+                (*oarg_0) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(isrc.GetType());
                 return 1;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException _across_1) {
                 return 0;
@@ -135,10 +133,10 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf {
             try {
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.TeX.Presentation.Pdf.PdfSaveOptions());
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException _0) {
-                return ((System.IntPtr)0);
+                return 0;
             } catch (System.Exception uexc) {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(uexc);
-                return ((System.IntPtr)0);
+                return 0;
             }
         }
         /// <summary>
@@ -263,10 +261,10 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf {
             try {
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((global::Aspose.TeX.Presentation.Pdf.PdfSaveOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).EncryptionDetails);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException _39) {
-                return ((System.IntPtr)0);
+                return 0;
             } catch (System.Exception uexc) {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(uexc);
-                return ((System.IntPtr)0);
+                return 0;
             }
         }
         /// <summary>
@@ -294,10 +292,9 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf {
                     (*oarg_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(source);
                     return 1;
                 }
-                object __content__314 = source;
-                if (__content__314 is global::Aspose.TeX.Presentation.Pdf.PdfSaveOptions) {
-                    global::Aspose.TeX.Presentation.Pdf.PdfSaveOptions val313 = (global::Aspose.TeX.Presentation.Pdf.PdfSaveOptions)__content__314;
-                    (*oarg_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((global::Aspose.TeX.Presentation.Pdf.PdfSaveOptions)(val313)));
+                if (source is global::Aspose.TeX.Presentation.Pdf.PdfSaveOptions) {
+                    global::Aspose.TeX.Presentation.Pdf.PdfSaveOptions value = (global::Aspose.TeX.Presentation.Pdf.PdfSaveOptions)source;
+                    (*oarg_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(value);
                     return 1;
                 } else {
                     return 0;
@@ -315,10 +312,9 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf {
         public static unsafe int btp_CastAs(System.IntPtr iarg_0, System.IntPtr* oarg_1) {
             try {
                 object target = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
-                object __content__314 = target;
-                if (__content__314 is global::Aspose.TeX.Presentation.Pdf.PdfSaveOptions) {
-                    global::Aspose.TeX.Presentation.Pdf.PdfSaveOptions val313 = (global::Aspose.TeX.Presentation.Pdf.PdfSaveOptions)__content__314;
-                    (*oarg_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((global::Aspose.TeX.Presentation.Pdf.PdfSaveOptions)(val313)));
+                if (target is global::Aspose.TeX.Presentation.Pdf.PdfSaveOptions) {
+                    global::Aspose.TeX.Presentation.Pdf.PdfSaveOptions value = (global::Aspose.TeX.Presentation.Pdf.PdfSaveOptions)target;
+                    (*oarg_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(value);
                     return 1;
                 } else {
                     return 0;
@@ -381,12 +377,11 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf {
         public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* iarg_0, int* oarg_1) {
             try {
                 object source = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
-                object __content__314 = source;
                 // A null source fails this test and yields 0. There is no pass-through as in the
                 // reference-type classes.
-                if (__content__314 is global::Aspose.TeX.Presentation.Pdf.PdfTextCompression) {
-                    global::Aspose.TeX.Presentation.Pdf.PdfTextCompression val313 = (global::Aspose.TeX.Presentation.Pdf.PdfTextCompression)__content__314;
-                    (*oarg_1) = ((int)val313);
+                if (source is global::Aspose.TeX.Presentation.Pdf.PdfTextCompression) {
+                    global::Aspose.TeX.Presentation.Pdf.PdfTextCompression value = (global::Aspose.TeX.Presentation.Pdf.PdfTextCompression)source;
+                    (*oarg_1) = ((int)value);
                     return 1;
                 } else {
                     return 0;
@@ -401,10 +396,9 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf {
         public static unsafe int btp_CastAs(System.IntPtr iarg_0, int* oarg_1) {
             try {
                 object target = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
-                object __content__314 = target;
-                if (__content__314 is global::Aspose.TeX.Presentation.Pdf.PdfTextCompression) {
-                    global::Aspose.TeX.Presentation.Pdf.PdfTextCompression val313 = (global::Aspose.TeX.Presentation.Pdf.PdfTextCompression)__content__314;
-                    (*oarg_1) = ((int)val313);
+                if (target is global::Aspose.TeX.Presentation.Pdf.PdfTextCompression) {
+                    global::Aspose.TeX.Presentation.Pdf.PdfTextCompression value = (global::Aspose.TeX.Presentation.Pdf.PdfTextCompression)target;
+                    (*oarg_1) = ((int)value);
                     return 1;
                 } else {
                     return 0;
@@ -446,7 +440,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf {
         public static unsafe int btp_AsUniEnum(int self, System.IntPtr* oarg_0) {
             try {
                 global::Aspose.TeX.Presentation.Pdf.PdfTextCompression isrc = ((global::Aspose.TeX.Presentation.Pdf.PdfTextCompression)self);
-                (*oarg_0) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((object)isrc));
+                (*oarg_0) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(isrc);
                 return 1;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException _across_0) {
                 return 0;
@@ -473,7 +467,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf {
         public static unsafe int btp_GetType(int self, System.IntPtr* oarg_0) {
             try {
                 global::Aspose.TeX.Presentation.Pdf.PdfTextCompression isrc = ((global::Aspose.TeX.Presentation.Pdf.PdfTextCompression)self);
-                (*oarg_0) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((object)isrc).GetType());
+                (*oarg_0) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(isrc.GetType());
                 return 1;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException _across_1) {
                 return 0;
@@ -497,10 +491,10 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image {
             try {
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.TeX.Presentation.Image.BmpSaveOptions());
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException _0) {
-                return ((System.IntPtr)0);
+                return 0;
             } catch (System.Exception uexc) {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(uexc);
-                return ((System.IntPtr)0);
+                return 0;
             }
         }
         public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* iarg_0, System.IntPtr* oarg_1) {
@@ -512,10 +506,9 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image {
                     (*oarg_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(source);
                     return 1;
                 }
-                object __content__312 = source;
-                if (__content__312 is global::Aspose.TeX.Presentation.Image.BmpSaveOptions) {
-                    global::Aspose.TeX.Presentation.Image.BmpSaveOptions val311 = (global::Aspose.TeX.Presentation.Image.BmpSaveOptions)__content__312;
-                    (*oarg_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((global::Aspose.TeX.Presentation.Image.BmpSaveOptions)(val311)));
+                if (source is global::Aspose.TeX.Presentation.Image.BmpSaveOptions) {
+                    global::Aspose.TeX.Presentation.Image.BmpSaveOptions value = (global::Aspose.TeX.Presentation.Image.BmpSaveOptions)source;
+                    (*oarg_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(value);
                     return 1;
                 } else {
                     return 0;
@@ -530,10 +523,9 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image {
         public static unsafe int btp_CastAs(System.IntPtr iarg_0, System.IntPtr* oarg_1) {
             try {
                 object target = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
-                object __content__312 = target;
-                if (__content__312 is global::Aspose.TeX.Presentation.Image.BmpSaveOptions) {
-                    global::Aspose.TeX.Presentation.Image.BmpSaveOptions val311 = (global::Aspose.TeX.Presentation.Image.BmpSaveOptions)__content__312;
-                    (*oarg_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((global::Aspose.TeX.Presentation.Image.BmpSaveOptions)(val311)));
+                if (target is global::Aspose.TeX.Presentation.Image.BmpSaveOptions) {
+                    global::Aspose.TeX.Presentation.Image.BmpSaveOptions value = (global::Aspose.TeX.Presentation.Image.BmpSaveOptions)target;
+                    (*oarg_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(value);
                     return 1;
                 } else {
                     return 0;
@@ -589,10 +581,10 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image {
             try {
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.TeX.Presentation.Image.ImageDevice());
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException _0) {
-                return ((System.IntPtr)0);
+                return 0;
             } catch (System.Exception uexc) {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(uexc);
-                return ((System.IntPtr)0);
+                return 0;
             }
         }
         /// <summary>
@@ -603,10 +595,10 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image {
             try {
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.TeX.Presentation.Image.ImageDevice(iarg_0));
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException _1) {
-                return ((System.IntPtr)0);
+                return 0;
             } catch (System.Exception uexc) {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(uexc);
-                return ((System.IntPtr)0);
+                return 0;
             }
         }
         /// <summary>
@@ -633,10 +625,10 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image {
             try {
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((global::Aspose.TeX.Presentation.Image.ImageDevice)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Result);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException _ed5) {
-                return ((System.IntPtr)0);
+                return 0;
             } catch (System.Exception uexc) {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(uexc);
-                return ((System.IntPtr)0);
+                return 0;
             }
         }
         public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* iarg_0, System.IntPtr* oarg_1) {
@@ -648,10 +640,9 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image {
                     (*oarg_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(source);
                     return 1;
                 }
-                object __content__312 = source;
-                if (__content__312 is global::Aspose.TeX.Presentation.Image.ImageDevice) {
-                    global::Aspose.TeX.Presentation.Image.ImageDevice val311 = (global::Aspose.TeX.Presentation.Image.ImageDevice)__content__312;
-                    (*oarg_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((global::Aspose.TeX.Presentation.Image.ImageDevice)(val311)));
+                if (source is global::Aspose.TeX.Presentation.Image.ImageDevice) {
+                    global::Aspose.TeX.Presentation.Image.ImageDevice value = (global::Aspose.TeX.Presentation.Image.ImageDevice)source;
+                    (*oarg_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(value);
                     return 1;
                 } else {
                     return 0;
@@ -666,10 +657,9 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Image {
         public static unsafe int btp_CastAs(System.IntPtr iarg_0, System.IntPtr* oarg_1) {
             try {
                 object target = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
-                object __content__312 = target;
-                if (__content__312 is global::Aspose.TeX.Presentation.Image.ImageDevice) {
-                    global::Aspose.TeX.Presentation.Image.ImageDevice val311 = (global::Aspose.TeX.Presentation.Image.ImageDevice)__content__312;
-                    (*oarg_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((global::Aspose.TeX.Presentation.Image.ImageDevice)(val311)));
+                if (target is global::Aspose.TeX.Presentation.Image.ImageDevice) {
+                    global::Aspose.TeX.Presentation.Image.ImageDevice value = (global::Aspose.TeX.Presentation.Image.ImageDevice)target;
+                    (*oarg_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(value);
                     return 1;
                 } else {
                     return 0;

@@ -2,7 +2,6 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Svg
 {
 	using System;
 	using Aspose.WrpGen.Interop;
-	using System.Drawing;
 
 	/// <summary>
 	/// Static entry points the host calls for SvgDevice; every one catches all exceptions so that
@@ -116,7 +115,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Svg
 					return 1;
 				}
 				global::Aspose.TeX.Presentation.Svg.SvgDevice aInst = obj as global::Aspose.TeX.Presentation.Svg.SvgDevice;
-				if ((object)aInst != null)
+				if (aInst != null)
 				{
 					*oarg_1 = GenericMarshaler.FromObjInstance(aInst);
 					return 1;
@@ -140,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Svg
 			try
 			{
 				global::Aspose.TeX.Presentation.Svg.SvgDevice aInst = GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.TeX.Presentation.Svg.SvgDevice;
-				if ((object)aInst != null)
+				if (aInst != null)
 				{
 					*oarg_1 = GenericMarshaler.FromObjInstance(aInst);
 					return 1;

@@ -38,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Svg
 					return 1;
 				}
 				global::Aspose.TeX.Presentation.Svg.SvgSaveOptions aInst = obj as global::Aspose.TeX.Presentation.Svg.SvgSaveOptions;
-				if ((object)aInst != null)
+				if (aInst != null)
 				{
 					*oarg_1 = GenericMarshaler.FromObjInstance(aInst);
 					return 1;
@@ -63,7 +63,7 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Svg
 			try
 			{
 				global::Aspose.TeX.Presentation.Svg.SvgSaveOptions aInst = GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.TeX.Presentation.Svg.SvgSaveOptions;
-				if ((object)aInst != null)
+				if (aInst != null)
 				{
 					*oarg_1 = GenericMarshaler.FromObjInstance(aInst);
 					return 1;

@@ -1,9 +1,6 @@
 using System;
 using System.Drawing;
 using Aspose.WrpGen.Interop;
-using Aspose.TeX.IO;
-using System.Security.Cryptography.X509Certificates;
-using System.Drawing.Imaging;
 
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Xps
 {

@@ -160,17 +160,17 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Xps
         {
             try
             {
-                object stack1 = (GenericMarshaler.ToVarInstance(arg_0));
+                object value = (GenericMarshaler.ToVarInstance(arg_0));
                 // A null input counts as a successful cast here.
-                if (stack1 == null)
+                if (value == null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(stack1).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(value).ToPointer();
                     return 1;
                 }
-                global::Aspose.TeX.Presentation.Xps.XpsDevice tmp;
-                if ((tmp = (stack1 as global::Aspose.TeX.Presentation.Xps.XpsDevice)) != null)
+                global::Aspose.TeX.Presentation.Xps.XpsDevice instance;
+                if ((instance = (value as global::Aspose.TeX.Presentation.Xps.XpsDevice)) != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(tmp).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -195,10 +195,10 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Xps
         {
             try
             {
-                global::Aspose.TeX.Presentation.Xps.XpsDevice tmp;
-                if ((tmp = (GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.TeX.Presentation.Xps.XpsDevice)) != null)
+                global::Aspose.TeX.Presentation.Xps.XpsDevice instance;
+                if ((instance = (GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.TeX.Presentation.Xps.XpsDevice)) != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(tmp).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
                     return 1;
                 }
                 return 0;
