@@ -39,7 +39,7 @@ public static class WrpCs_OutputZi_28DFBC98
         {
             // The instance is cast to InputWorkingDirectory so that the GetFile overload on that
             // type is the one bound. The bool argument is passed through unchanged.
-            return (nint) Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.TeX.IO.InputWorkingDirectory) (Aspose.TeX.IO.OutputZipDirectory) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).GetFile(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0), iarg_1));
+            return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.TeX.IO.InputWorkingDirectory) (Aspose.TeX.IO.OutputZipDirectory) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).GetFile(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0), iarg_1));
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
