@@ -6,7 +6,7 @@ using Aspose.TeX.Presentation;
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
 {
 	/// <summary>
-	/// WrpCs_PdfDevice - wrapper class for Aspose.TeX.Presentation.Pdf.PdfDevice
+	/// Wrapper class for Aspose.TeX.Presentation.Pdf.PdfDevice.
 	/// </summary>
 	public static class WrpCs_PdfDevic_D9904CAA
 	{

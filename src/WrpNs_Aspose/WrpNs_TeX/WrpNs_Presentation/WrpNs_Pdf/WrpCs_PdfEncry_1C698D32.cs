@@ -5,7 +5,7 @@ using Aspose.TeX.Presentation.Pdf;
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Pdf
 {
 	/// <summary>
-	/// WrpCs_PdfEncryptionDetails - wrapper class for Aspose.TeX.Presentation.Pdf.PdfEncryptionDetails
+	/// Wrapper class for Aspose.TeX.Presentation.Pdf.PdfEncryptionDetails.
 	/// </summary>
 	public static class WrpCs_PdfEncry_1C698D32
 	{

@@ -6,7 +6,7 @@ using Aspose.TeX.Presentation;
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Svg
 {
 	/// <summary>
-	/// WrpCs_SvgDevice - wrapper class for Aspose.TeX.Presentation.Svg.SvgDevice
+	/// Wrapper class for Aspose.TeX.Presentation.Svg.SvgDevice.
 	/// </summary>
 	public static class WrpCs_SvgDevic_1904FE76
 	{

@@ -5,7 +5,7 @@ using Aspose.TeX.Presentation.Svg;
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Svg
 {
 	/// <summary>
-	/// WrpCs_SvgSaveOptions - wrapper class for Aspose.TeX.Presentation.Svg.SvgSaveOptions
+	/// Wrapper class for Aspose.TeX.Presentation.Svg.SvgSaveOptions.
 	/// </summary>
 	public static class WrpCs_SvgSaveO_6047545D
 	{

@@ -5,7 +5,7 @@ using Aspose.TeX.Presentation.Xps;
 namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_Presentation.WrpNs_Xps
 {
 	/// <summary>
-	/// WrpCs_XpsSaveOptions - wrapper class for Aspose.TeX.Presentation.Xps.XpsSaveOptions
+	/// Wrapper class for Aspose.TeX.Presentation.Xps.XpsSaveOptions.
 	/// </summary>
 	public static class WrpCs_XpsSaveO_F0252EDD
 	{
