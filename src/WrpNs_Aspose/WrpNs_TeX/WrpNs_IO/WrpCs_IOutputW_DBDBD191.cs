@@ -42,8 +42,8 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 					case null:
 						*oarg_1 = GenericMarshaler.FromObjInstance(value_);
 						return 1;
-					case global::Aspose.TeX.IO.IOutputWorkingDirectory port:
-						*oarg_1 = GenericMarshaler.FromObjInstance(port);
+					case global::Aspose.TeX.IO.IOutputWorkingDirectory instance:
+						*oarg_1 = GenericMarshaler.FromObjInstance(instance);
 						return 1;
 				}
 

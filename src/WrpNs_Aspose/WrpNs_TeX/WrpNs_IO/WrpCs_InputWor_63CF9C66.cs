@@ -66,8 +66,8 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 					case null:
 						*oarg_1 = GenericMarshaler.FromObjInstance(value_);
 						return 1;
-					case global::Aspose.TeX.IO.InputWorkingDirectory port:
-						*oarg_1 = GenericMarshaler.FromObjInstance(port);
+					case global::Aspose.TeX.IO.InputWorkingDirectory instance:
+						*oarg_1 = GenericMarshaler.FromObjInstance(instance);
 						return 1;
 				}
 

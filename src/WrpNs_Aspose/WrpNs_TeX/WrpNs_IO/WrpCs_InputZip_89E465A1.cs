@@ -87,8 +87,8 @@ namespace WrpNs_Aspose.WrpNs_TeX.WrpNs_IO
 					case null:
 						*oarg_1 = GenericMarshaler.FromObjInstance(value_);
 						return 1;
-					case global::Aspose.TeX.IO.InputZipDirectory port:
-						*oarg_1 = GenericMarshaler.FromObjInstance(port);
+					case global::Aspose.TeX.IO.InputZipDirectory instance:
+						*oarg_1 = GenericMarshaler.FromObjInstance(instance);
 						return 1;
 				}
 
